@@ -167,15 +167,15 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         /// <summary>
         /// Type ids this servant reports. The array is kept in ordinal sort order because ice_isA
-        /// binary-searches it. Index 1 must stay this interface's own id, since ice_id and
-        /// ice_staticId return _ids[1]. Inserting an id that sorts before it would make both return
+        /// binary-searches it. Index 2 must stay this interface's own id, since ice_id and
+        /// ice_staticId return _ids[2]. Inserting an id that sorts before it would make both return
         /// the wrong type.
         /// </summary>
         private static readonly string[] _ids =
         {
+                "::Ice::Object",
                 "::Pelrivia::Platform::NetworkRemoteControl::Analyzer::AnalyzerRemoteControl",
-                "::Pelrivia::Platform::NetworkRemoteControl::Analyzer::Wpan::WpanAnalyzerRemoteControl",
-                "::Ice::Object"
+                "::Pelrivia::Platform::NetworkRemoteControl::Analyzer::Wpan::WpanAnalyzerRemoteControl"
         };
         
         public override bool ice_isA(string s, Ice.Current current = null)
@@ -194,12 +194,12 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         
         public override string ice_id(Ice.Current current = null)
         {
-            return _ids[1];
+            return _ids[2];
         }
         
         public static new string ice_staticId()
         {
-            return _ids[1];
+            return _ids[2];
         }
         
         /// <summary>
