@@ -74,7 +74,7 @@ namespace Pelrivia
                                                     // swallowed with the rest.
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     // A bare throw keeps the exception object as
                                                     // received, so the returned task faults with
@@ -92,7 +92,7 @@ namespace Pelrivia
                                                 // from the reply. If the return type changes on the
                                                 // peer, this line must change with it, or decoding
                                                 // misreads the stream.
-                                                ret_ = global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.StringArrayHelper.read(istr);
+                                                ret_ = global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.StringArrayHelper.read(istr);
                                                 return ret_;
                                             });
                         }
@@ -153,7 +153,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -204,7 +204,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -261,7 +261,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -278,14 +278,14 @@ namespace Pelrivia
                                             });
                         }
 
-                        public global::System.Threading.Tasks.Task<Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.RecordingStatus> GetRecordingStatusAsync(
+                        public global::System.Threading.Tasks.Task<Pelrivia.Platform.NetworkRemoteControl.Analyzer.RecordingStatus> GetRecordingStatusAsync(
                             global::Ice.OptionalContext context = default,
                             global::System.IProgress<bool> progress = null,
                             global::System.Threading.CancellationToken cancel = default)
                         {
                             return _iceI_GetRecordingStatusAsync(context, progress, cancel, false);
                         }
-                        private global::System.Threading.Tasks.Task<Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.RecordingStatus> _iceI_GetRecordingStatusAsync(
+                        private global::System.Threading.Tasks.Task<Pelrivia.Platform.NetworkRemoteControl.Analyzer.RecordingStatus> _iceI_GetRecordingStatusAsync(
                             global::Ice.OptionalContext context,
                             global::System.IProgress<bool> progress,
                             global::System.Threading.CancellationToken cancel,
@@ -294,7 +294,7 @@ namespace Pelrivia
                             iceCheckTwowayOnly(_GetRecordingStatus_name);
                             // The completion callback is typed to RecordingStatus so that the
                             // returned task carries the decoded object directly.
-                            var completed = new IceInternal.OperationTaskCompletionCallback<Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.RecordingStatus>(progress, cancel);
+                            var completed = new IceInternal.OperationTaskCompletionCallback<Pelrivia.Platform.NetworkRemoteControl.Analyzer.RecordingStatus>(progress, cancel);
                             _iceI_GetRecordingStatus(context, synchronous, completed);
                             return completed.Task;
                         }
@@ -303,7 +303,7 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var outgoing = getOutgoingAsync<global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.RecordingStatus>(completed);
+                            var outgoing = getOutgoingAsync<global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.RecordingStatus>(completed);
                             outgoing.invoke(_GetRecordingStatus_name,
                                             global::Ice.OperationMode.Normal,
                                             global::Ice.FormatType.DefaultFormat,
@@ -316,7 +316,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -328,11 +328,11 @@ namespace Pelrivia
                                             {
                                                 // The null assigned here is always overwritten by
                                                 // ice_read on the next line before it is returned.
-                                                global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.RecordingStatus ret_ = null;
+                                                global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.RecordingStatus ret_ = null;
                                                 // ice_read builds the value from the reply stream.
                                                 // Its wire layout must match what the peer writes
                                                 // for RecordingStatus.
-                                                ret_ = global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.RecordingStatus.ice_read(istr);
+                                                ret_ = global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.RecordingStatus.ice_read(istr);
                                                 return ret_;
                                             });
                         }
@@ -382,7 +382,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -454,7 +454,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -509,7 +509,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -568,7 +568,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -635,7 +635,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -651,7 +651,7 @@ namespace Pelrivia
                         /// an enum bounded by the value passed to writeEnum below.
                         /// </summary>
                         public global::System.Threading.Tasks.Task InsertMessageAsync(
-                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.MessageSeverity severity,
+                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.MessageSeverity severity,
                             string message,
                             global::Ice.OptionalContext context = default,
                             global::System.IProgress<bool> progress = null,
@@ -660,7 +660,7 @@ namespace Pelrivia
                             return _iceI_InsertMessageAsync(severity, message, context, progress, cancel, false);
                         }
                         private global::System.Threading.Tasks.Task _iceI_InsertMessageAsync(
-                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.MessageSeverity iceP_severity,
+                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.MessageSeverity iceP_severity,
                             string iceP_message,
                             global::Ice.OptionalContext context,
                             global::System.IProgress<bool> progress,
@@ -675,7 +675,7 @@ namespace Pelrivia
                             return completed.Task;
                         }
                         private void _iceI_InsertMessage(
-                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.MessageSeverity iceP_severity,
+                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.MessageSeverity iceP_severity,
                             string iceP_message,
                             global::System.Collections.Generic.Dictionary<string, string> context,
                             bool synchronous,
@@ -709,7 +709,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -758,7 +758,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -824,7 +824,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -835,7 +835,7 @@ namespace Pelrivia
                                             null);
                         }
 
-                        public global::System.Threading.Tasks.Task<Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.TraceFileInfo> GetTraceFileInfoAsync(
+                        public global::System.Threading.Tasks.Task<Pelrivia.Platform.NetworkRemoteControl.Analyzer.TraceFileInfo> GetTraceFileInfoAsync(
                             global::Ice.OptionalContext context = default,
                             global::System.IProgress<bool> progress = null,
                             global::System.Threading.CancellationToken cancel = default)
@@ -844,14 +844,14 @@ namespace Pelrivia
                             // TraceFileInfo.
                             return _iceI_GetTraceFileInfoAsync(context, progress, cancel, false);
                         }
-                        private global::System.Threading.Tasks.Task<Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.TraceFileInfo> _iceI_GetTraceFileInfoAsync(
+                        private global::System.Threading.Tasks.Task<Pelrivia.Platform.NetworkRemoteControl.Analyzer.TraceFileInfo> _iceI_GetTraceFileInfoAsync(
                             global::Ice.OptionalContext context,
                             global::System.IProgress<bool> progress,
                             global::System.Threading.CancellationToken cancel,
                             bool synchronous)
                         {
                             iceCheckTwowayOnly(_GetTraceFileInfo_name);
-                            var completed = new IceInternal.OperationTaskCompletionCallback<Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.TraceFileInfo>(progress, cancel);
+                            var completed = new IceInternal.OperationTaskCompletionCallback<Pelrivia.Platform.NetworkRemoteControl.Analyzer.TraceFileInfo>(progress, cancel);
                             _iceI_GetTraceFileInfo(context, synchronous, completed);
                             return completed.Task;
                         }
@@ -860,7 +860,7 @@ namespace Pelrivia
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
                         {
-                            var outgoing = getOutgoingAsync<global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.TraceFileInfo>(completed);
+                            var outgoing = getOutgoingAsync<global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.TraceFileInfo>(completed);
                             outgoing.invoke(_GetTraceFileInfo_name,
                                             global::Ice.OperationMode.Normal,
                                             global::Ice.FormatType.DefaultFormat,
@@ -873,7 +873,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -885,11 +885,11 @@ namespace Pelrivia
                                             {
                                                 // The null assigned here is always replaced by
                                                 // ice_read on the next line.
-                                                global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.TraceFileInfo ret_ = null;
+                                                global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.TraceFileInfo ret_ = null;
                                                 // ice_read must match the layout the peer writes for
                                                 // TraceFileInfo. Changing that type on either side
                                                 // without the other breaks decoding.
-                                                ret_ = global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.TraceFileInfo.ice_read(istr);
+                                                ret_ = global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.TraceFileInfo.ice_read(istr);
                                                 return ret_;
                                             });
                         }
@@ -932,7 +932,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -981,7 +981,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -1038,7 +1038,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }
@@ -1050,7 +1050,7 @@ namespace Pelrivia
                         }
 
                         public global::System.Threading.Tasks.Task AddMarkerOnSelectedOverviewItemAsync(
-                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.AddMarker marker,
+                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.AddMarker marker,
                             global::Ice.OptionalContext context = default,
                             global::System.IProgress<bool> progress = null,
                             global::System.Threading.CancellationToken cancel = default)
@@ -1061,7 +1061,7 @@ namespace Pelrivia
                             return _iceI_AddMarkerOnSelectedOverviewItemAsync(marker, context, progress, cancel, false);
                         }
                         private global::System.Threading.Tasks.Task _iceI_AddMarkerOnSelectedOverviewItemAsync(
-                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.AddMarker iceP_marker,
+                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.AddMarker iceP_marker,
                             global::Ice.OptionalContext context,
                             global::System.IProgress<bool> progress,
                             global::System.Threading.CancellationToken cancel,
@@ -1075,7 +1075,7 @@ namespace Pelrivia
                             return completed.Task;
                         }
                         private void _iceI_AddMarkerOnSelectedOverviewItem(
-                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.AddMarker iceP_marker,
+                            Pelrivia.Platform.NetworkRemoteControl.Analyzer.AddMarker iceP_marker,
                             global::System.Collections.Generic.Dictionary<string, string> context,
                             bool synchronous,
                             IceInternal.OutgoingAsyncCompletionCallback completed)
@@ -1091,7 +1091,7 @@ namespace Pelrivia
                                                 // The static ice_write marshals the marker through
                                                 // AddMarker's own writer. The peer must read the
                                                 // same layout.
-                                                Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.AddMarker.ice_write(ostr, iceP_marker);
+                                                Pelrivia.Platform.NetworkRemoteControl.Analyzer.AddMarker.ice_write(ostr, iceP_marker);
                                             },
                                             ex =>
                                             {
@@ -1099,7 +1099,7 @@ namespace Pelrivia
                                                 {
                                                     throw ex;
                                                 }
-                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.OperationFailed)
+                                                catch(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.OperationFailed)
                                                 {
                                                     throw;
                                                 }

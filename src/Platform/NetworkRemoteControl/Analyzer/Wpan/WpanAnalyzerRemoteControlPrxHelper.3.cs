@@ -71,14 +71,14 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             return begin_GetAppInfo(context, callback, cookie, false);
         }
 
-        public Pelrivia.Platform.NetworkRemoteControl.AppInfo end_GetAppInfo(Ice.AsyncResult asyncResult)
+        public Pelrivia.Platform.NetworkRemoteControl.Analyzer.AppInfo end_GetAppInfo(Ice.AsyncResult asyncResult)
         {
             // check rejects an AsyncResult that this proxy did not start for GetAppInfo. Passing
             // in the result of another begin_ call fails here instead of being cast to the wrong
             // type.
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetAppInfo_name);
             // This cast holds only because check has already matched the result to this operation.
-            IceInternal.OutgoingAsyncT<Pelrivia.Platform.NetworkRemoteControl.AppInfo> outAsync = (IceInternal.OutgoingAsyncT<Pelrivia.Platform.NetworkRemoteControl.AppInfo>)result.OutgoingAsync;
+            IceInternal.OutgoingAsyncT<Pelrivia.Platform.NetworkRemoteControl.Analyzer.AppInfo> outAsync = (IceInternal.OutgoingAsyncT<Pelrivia.Platform.NetworkRemoteControl.Analyzer.AppInfo>)result.OutgoingAsync;
             // wait blocks until the reply or a failure arrives. getResult then rethrows any
             // failure on the caller's thread instead of returning a value.
             return outAsync.getResult(result.wait());

@@ -34,7 +34,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan {
         /// Both context and callback are null here; the caller collects the outcome by passing the
         /// returned result to end_RemoveZigbeeApsAllKeys.
         /// </summary>
-        public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveZigbeeApsAllKeys> begin_RemoveZigbeeApsAllKeys(Ice.OptionalContext context = null)
+        public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveZigbeeApsAllKeys> begin_RemoveZigbeeApsAllKeys(Ice.OptionalContext context = default)
         {
             return begin_RemoveZigbeeApsAllKeys(context, null, null, false);
         }
@@ -84,7 +84,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan {
         }
 
         public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveZigbeeApsKeys>
-        begin_RemoveZigbeeApsKeys(byte[] destinationAddress64, byte[] sourceAddress64, Ice.OptionalContext context = null)
+        begin_RemoveZigbeeApsKeys(byte[] destinationAddress64, byte[] sourceAddress64, Ice.OptionalContext context = default)
         {
             return begin_RemoveZigbeeApsKeys(destinationAddress64, sourceAddress64, context, null, null, false);
         }
@@ -133,7 +133,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan {
 
         public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveZigbeeApsKey>
         begin_RemoveZigbeeApsKey(byte[] destinationAddress64, byte[] sourceAddress64, byte[] key128,
-                                 Ice.OptionalContext context = null)
+                                 Ice.OptionalContext context = default)
         {
             return begin_RemoveZigbeeApsKey(destinationAddress64, sourceAddress64, key128, context, null, null, false);
         }
@@ -182,7 +182,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan {
         }
 
         public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_AddZigbeeNetworkKey>
-        begin_AddZigbeeNetworkKey(int panId, byte[] key128, Ice.OptionalContext context = null)
+        begin_AddZigbeeNetworkKey(int panId, byte[] key128, Ice.OptionalContext context = default)
         {
             return begin_AddZigbeeNetworkKey(panId, key128, context, null, null, false);
         }
@@ -228,7 +228,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan {
             return completedCB;
         }
 
-        public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveZigbeeNetworkAllKeys> begin_RemoveZigbeeNetworkAllKeys(Ice.OptionalContext context = null)
+        public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveZigbeeNetworkAllKeys> begin_RemoveZigbeeNetworkAllKeys(Ice.OptionalContext context = default)
         {
             return begin_RemoveZigbeeNetworkAllKeys(context, null, null, false);
         }
@@ -272,7 +272,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan {
         }
 
         public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveZigbeeNetworkKeys>
-        begin_RemoveZigbeeNetworkKeys(int panId, Ice.OptionalContext context = null)
+        begin_RemoveZigbeeNetworkKeys(int panId, Ice.OptionalContext context = default)
         {
             return begin_RemoveZigbeeNetworkKeys(panId, context, null, null, false);
         }
@@ -317,7 +317,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan {
         }
 
         public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveZigbeeNetworkKey>
-        begin_RemoveZigbeeNetworkKey(int panId, byte[] key128, Ice.OptionalContext context = null)
+        begin_RemoveZigbeeNetworkKey(int panId, byte[] key128, Ice.OptionalContext context = default)
         {
             return begin_RemoveZigbeeNetworkKey(panId, key128, context, null, null, false);
         }
