@@ -469,21 +469,6 @@ namespace IceInternal
                 os.writeFacet(string.IsNullOrEmpty(rfe.facet) ? current.facet : rfe.facet);
                 os.writeString(string.IsNullOrEmpty(rfe.operation) ? current.operation : rfe.operation);
             }
-            else if(ex is Ice.UnknownLocalException ule)
-            {
-                os.writeByte(5);
-                os.writeString(ule.unknown);
-            }
-            else if(ex is Ice.UnknownUserException uue)
-            {
-                os.writeByte(6);
-                os.writeString(uue.unknown);
-            }
-            else if(ex is Ice.UnknownException uke)
-            {
-                os.writeByte(7);
-                os.writeString(uke.unknown);
-            }
             else if(ex is Ice.LocalException le)
             {
                 os.writeByte(5);

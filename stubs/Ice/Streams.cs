@@ -19,14 +19,6 @@ namespace Ice
 
         public OutputStream(Communicator communicator) { _communicator = communicator; }
 
-        /// <summary>A copy of the bytes written so far.</summary>
-        public byte[] finished()
-        {
-            byte[] r = new byte[_pos];
-            Buffer.BlockCopy(_buf, 0, r, 0, _pos);
-            return r;
-        }
-
         public int pos() { return _pos; }
 
         internal byte[] buffer() { return _buf; }
@@ -48,7 +40,6 @@ namespace Ice
         public void writeShort(short v) { BinaryPrimitives.WriteInt16LittleEndian(grow(2), v); }
         public void writeInt(int v) { BinaryPrimitives.WriteInt32LittleEndian(grow(4), v); }
         public void writeLong(long v) { BinaryPrimitives.WriteInt64LittleEndian(grow(8), v); }
-        public void writeFloat(float v) { BinaryPrimitives.WriteSingleLittleEndian(grow(4), v); }
         public void writeDouble(double v) { BinaryPrimitives.WriteDoubleLittleEndian(grow(8), v); }
 
         internal void rewriteInt(int v, int at)
@@ -104,13 +95,6 @@ namespace Ice
             if(v == null) { writeSize(0); return; }
             writeSize(v.Length);
             writeBlob(v);
-        }
-
-        public void writeBoolSeq(bool[] v)
-        {
-            if(v == null) { writeSize(0); return; }
-            writeSize(v.Length);
-            foreach(bool b in v) { writeBool(b); }
         }
 
         public void writeIntSeq(int[] v)
@@ -234,8 +218,6 @@ namespace Ice
         }
 
         public void endSlice() { }
-
-        public void writeException(UserException ex) { ex.iceWrite(this); }
     }
 
     public class InputStream
@@ -282,7 +264,6 @@ namespace Ice
         public short readShort() { return BinaryPrimitives.ReadInt16LittleEndian(new ReadOnlySpan<byte>(_buf, need(2), 2)); }
         public int readInt() { return BinaryPrimitives.ReadInt32LittleEndian(new ReadOnlySpan<byte>(_buf, need(4), 4)); }
         public long readLong() { return BinaryPrimitives.ReadInt64LittleEndian(new ReadOnlySpan<byte>(_buf, need(8), 8)); }
-        public float readFloat() { return BinaryPrimitives.ReadSingleLittleEndian(new ReadOnlySpan<byte>(_buf, need(4), 4)); }
         public double readDouble() { return BinaryPrimitives.ReadDoubleLittleEndian(new ReadOnlySpan<byte>(_buf, need(8), 8)); }
 
         public int readSize()
@@ -336,14 +317,6 @@ namespace Ice
             int sz = readAndCheckSeqSize(1);
             byte[] r = new byte[sz];
             Buffer.BlockCopy(_buf, need(sz), r, 0, sz);
-            return r;
-        }
-
-        public bool[] readBoolSeq()
-        {
-            int sz = readAndCheckSeqSize(1);
-            bool[] r = new bool[sz];
-            for(int i = 0; i < sz; ++i) { r[i] = readBool(); }
             return r;
         }
 
@@ -555,18 +528,6 @@ namespace Ice
                 }
                 _pos = sliceStart + size;
             }
-        }
-
-        /// <summary>Reads a user exception and throws it (UnknownUserException when its type is unknown).</summary>
-        public void throwException()
-        {
-            string typeId;
-            UserException ex = readException(out typeId);
-            if(ex != null)
-            {
-                throw ex;
-            }
-            throw new UnknownUserException(typeId);
         }
 
         private static Type findExceptionType(string typeId)
