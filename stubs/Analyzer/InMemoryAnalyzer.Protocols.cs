@@ -94,7 +94,7 @@ namespace Pelrivia.AnalyzerStandIn
                     return Failed("Link key must be 16 bytes");
                 }
                 // The time it was added is not part of the key.
-                if (m_linkKeys.Any(key => key.Bdaddr1 == bdaddr1 && key.Bdaddr2 == bdaddr2 && key.Key.SequenceEqual(linkKey)))
+                if (m_linkKeys.Any(key => key.Bdaddr1 == bdaddr1 && key.Bdaddr2 == bdaddr2 && SameKey(key.Key, linkKey)))
                 {
                     return UnexpectedState();
                 }
@@ -150,7 +150,7 @@ namespace Pelrivia.AnalyzerStandIn
                 {
                     return Failed();
                 }
-                if (m_threadMasterKeys.Any(key => key.PanId == panId && key.Key.SequenceEqual(key128) && key.SequenceCounter == sequenceCounter))
+                if (m_threadMasterKeys.Any(key => key.PanId == panId && SameKey(key.Key, key128) && key.SequenceCounter == sequenceCounter))
                 {
                     return UnexpectedState();
                 }
