@@ -147,12 +147,14 @@ namespace IceInternal
         private bool _closed;
         private System.Exception _closeReason;
         private readonly Task _ready;
+        private Task _sendOrder; // the last request made before the connection was up
 
         internal ClientConnection(Ice.Communicator communicator, Ice.Endpoint endpoint)
         {
             _communicator = communicator;
             _endpoint = endpoint;
             _ready = Task.Run(connect);
+            _sendOrder = _ready;
         }
 
         private void connect()
@@ -187,14 +189,15 @@ namespace IceInternal
 
         internal void sendRequest(OutgoingAsyncBase outAsync, Ice.OutputStream os)
         {
-            if(_ready.IsCompleted)
+            lock(_mutex)
             {
-                send(outAsync, os);
+                if(!_sendOrder.IsCompleted)
+                {
+                    _sendOrder = _sendOrder.ContinueWith(t => send(outAsync, os), TaskScheduler.Default);
+                    return;
+                }
             }
-            else
-            {
-                _ready.ContinueWith(t => send(outAsync, os), TaskScheduler.Default);
-            }
+            send(outAsync, os);
         }
 
         private void send(OutgoingAsyncBase outAsync, Ice.OutputStream os)
@@ -367,7 +370,7 @@ namespace IceInternal
                     if(type == Protocol.requestMsg)
                     {
                         Ice.InputStream istr = new Ice.InputStream(_adapter.getCommunicatorI(), body);
-                        ThreadPool.QueueUserWorkItem(_ => dispatch(istr));
+                        dispatch(istr);
                     }
                     else if(type != Protocol.validateConnectionMsg)
                     {

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Pelrivia.Platform.NetworkRemoteControl.Analyzer;
+using Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan;
 using Xunit;
 using F = NetworkRemoteControl.Tests.AnalyzerFixture;
 
@@ -79,6 +82,28 @@ namespace NetworkRemoteControl.Tests
             f.Wpan.AddZigbeeNetworkKey(65535, new byte[16]);
             f.Wpan.RemoveZigbeeNetworkKeys(-1);
             Assert.Empty(f.Analyzer.ZigbeeNetworkKeys);
+        }
+
+        [Fact]
+        public void PipelinedCallsOnOneConnectionReachTheAnalyzerInTheOrderMade()
+        {
+            Ice.Communicator communicator = Ice.Util.initialize(new string[0]);
+            try
+            {
+                var wpan = WpanAnalyzerRemoteControlPrxHelper.uncheckedCast(communicator.stringToProxy(f.Proxy(F.WpanIdentity).ToString()));
+                var calls = new List<Task>();
+                for (byte i = 0; i < 20; ++i)
+                {
+                    byte[] key = Enumerable.Repeat(i, 16).ToArray();
+                    calls.Add(wpan.AddZigbeeNetworkKeyAsync(0x6666, key));
+                    calls.Add(wpan.RemoveZigbeeNetworkKeyAsync(0x6666, key));
+                }
+                Task.WaitAll(calls.ToArray());
+            }
+            finally
+            {
+                communicator.destroy();
+            }
         }
 
         [Fact]
