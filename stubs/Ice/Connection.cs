@@ -146,15 +146,13 @@ namespace IceInternal
         private int _nextRequestId = 1;
         private bool _closed;
         private System.Exception _closeReason;
-        private readonly Task _ready;
-        private Task _sendOrder; // the last request made before the connection was up
+        private Task _sendOrder; // connecting, then each request made before the connection was up, in order
 
         internal ClientConnection(Ice.Communicator communicator, Ice.Endpoint endpoint)
         {
             _communicator = communicator;
             _endpoint = endpoint;
-            _ready = Task.Run(connect);
-            _sendOrder = _ready;
+            _sendOrder = Task.Run(connect);
         }
 
         private void connect()
