@@ -222,7 +222,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             // Closes the parameter encapsulation before the servant runs, so a malformed or
             // oversized request fails without invoking the override.
             inS.endReadParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).AddThreadNetworkMasterKey(iceP_panId, iceP_key128, iceP_sequenceCounter, current);
+            obj.AddThreadNetworkMasterKey(iceP_panId, iceP_key128, iceP_sequenceCounter, current);
             
             // A void operation with no out parameters, so the reply is an empty encapsulation. An
             // exception thrown by the override skips this line and is returned to the caller by
@@ -236,7 +236,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             // The call carries no parameters. This still validates that the request's
             // encapsulation is empty.
             inS.readEmptyParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).RemoveThreadNetworkAllMasterKeys(current);
+            obj.RemoveThreadNetworkAllMasterKeys(current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -250,7 +250,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             int iceP_panId;
             iceP_panId = istr.readInt();
             inS.endReadParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).RemoveThreadNetworkMasterKeys(iceP_panId, current);
+            obj.RemoveThreadNetworkMasterKeys(iceP_panId, current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -266,7 +266,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             iceP_panId = istr.readInt();
             iceP_key128 = Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.ByteArrayHelper.read(istr);
             inS.endReadParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).RemoveThreadNetworkMasterKey(iceP_panId, iceP_key128, current);
+            obj.RemoveThreadNetworkMasterKey(iceP_panId, iceP_key128, current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -287,7 +287,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             iceP_sourceAddress64 = Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.ByteArrayHelper.read(istr);
             iceP_key128 = Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.ByteArrayHelper.read(istr);
             inS.endReadParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).AddZigbeeApsKey(iceP_destinationAddress64, iceP_sourceAddress64, iceP_key128, current);
+            obj.AddZigbeeApsKey(iceP_destinationAddress64, iceP_sourceAddress64, iceP_key128, current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -296,7 +296,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         {
             Ice.ObjectImpl.iceCheckMode(Ice.OperationMode.Normal, current.mode);
             inS.readEmptyParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).RemoveZigbeeApsAllKeys(current);
+            obj.RemoveZigbeeApsAllKeys(current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -314,7 +314,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             iceP_destinationAddress64 = Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.ByteArrayHelper.read(istr);
             iceP_sourceAddress64 = Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.ByteArrayHelper.read(istr);
             inS.endReadParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).RemoveZigbeeApsKeys(iceP_destinationAddress64, iceP_sourceAddress64, current);
+            obj.RemoveZigbeeApsKeys(iceP_destinationAddress64, iceP_sourceAddress64, current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -334,7 +334,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             iceP_sourceAddress64 = Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.ByteArrayHelper.read(istr);
             iceP_key128 = Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.ByteArrayHelper.read(istr);
             inS.endReadParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).RemoveZigbeeApsKey(iceP_destinationAddress64, iceP_sourceAddress64, iceP_key128, current);
+            obj.RemoveZigbeeApsKey(iceP_destinationAddress64, iceP_sourceAddress64, iceP_key128, current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -352,7 +352,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             iceP_panId = istr.readInt();
             iceP_key128 = Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.ByteArrayHelper.read(istr);
             inS.endReadParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).AddZigbeeNetworkKey(iceP_panId, iceP_key128, current);
+            obj.AddZigbeeNetworkKey(iceP_panId, iceP_key128, current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -361,7 +361,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         {
             Ice.ObjectImpl.iceCheckMode(Ice.OperationMode.Normal, current.mode);
             inS.readEmptyParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).RemoveZigbeeNetworkAllKeys(current);
+            obj.RemoveZigbeeNetworkAllKeys(current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -373,7 +373,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             int iceP_panId;
             iceP_panId = istr.readInt();
             inS.endReadParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).RemoveZigbeeNetworkKeys(iceP_panId, current);
+            obj.RemoveZigbeeNetworkKeys(iceP_panId, current);
             
             return inS.setResult(inS.writeEmptyParams());
         }
@@ -390,7 +390,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             iceP_panId = istr.readInt();
             iceP_key128 = Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan.ByteArrayHelper.read(istr);
             inS.endReadParams();
-            ((WpanAnalyzerRemoteControlOperations_)obj).RemoveZigbeeNetworkKey(iceP_panId, iceP_key128, current);
+            obj.RemoveZigbeeNetworkKey(iceP_panId, iceP_key128, current);
             
             return inS.setResult(inS.writeEmptyParams());
         }

@@ -83,7 +83,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetOverviewItemsData_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<byte[][]>(progress, cancel);
-                _iceI_GetOverviewItemsData(iceP_itemHandles, (Dictionary)context, synchronous, completed);
+                _iceI_GetOverviewItemsData(iceP_itemHandles, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -136,7 +136,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetOverviewItemXmlReport_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<string>(progress, cancel);
-                _iceI_GetOverviewItemXmlReport(iceP_itemHandle, (Dictionary)context, synchronous, completed);
+                _iceI_GetOverviewItemXmlReport(iceP_itemHandle, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -182,7 +182,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetOverviewItemsXmlReport_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<string[]>(progress, cancel);
-                _iceI_GetOverviewItemsXmlReport(iceP_itemHandles, (Dictionary)context, synchronous, completed);
+                _iceI_GetOverviewItemsXmlReport(iceP_itemHandles, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -229,7 +229,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetOverviewItemXmlReportFiltered_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<string>(progress, cancel);
-                _iceI_GetOverviewItemXmlReportFiltered(iceP_itemHandle, iceP_fieldNameFilters, (Dictionary)context, synchronous, completed);
+                _iceI_GetOverviewItemXmlReportFiltered(iceP_itemHandle, iceP_fieldNameFilters, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -278,7 +278,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetOverviewItemsXmlReportFiltered_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<string[]>(progress, cancel);
-                _iceI_GetOverviewItemsXmlReportFiltered(iceP_itemHandles, iceP_fieldNameFilters, (Dictionary)context, synchronous, completed);
+                _iceI_GetOverviewItemsXmlReportFiltered(iceP_itemHandles, iceP_fieldNameFilters, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -338,7 +338,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetOverviewItemChildCount_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<int>(progress, cancel);
-                _iceI_GetOverviewItemChildCount(iceP_itemHandle, (Dictionary)context, synchronous, completed);
+                _iceI_GetOverviewItemChildCount(iceP_itemHandle, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -405,7 +405,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetOverviewItemChild_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<int>(progress, cancel);
-                _iceI_GetOverviewItemChild(iceP_itemHandle, iceP_childIndex, (Dictionary)context, synchronous, completed);
+                _iceI_GetOverviewItemChild(iceP_itemHandle, iceP_childIndex, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -480,7 +480,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetOverviewItemChildren_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<int[]>(progress, cancel);
-                _iceI_GetOverviewItemChildren(iceP_itemHandle, iceP_childIndex, iceP_childCount, (Dictionary)context, synchronous, completed);
+                _iceI_GetOverviewItemChildren(iceP_itemHandle, iceP_childIndex, iceP_childCount, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -568,7 +568,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_SearchOverviewItems_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<int[]>(progress, cancel);
-                _iceI_SearchOverviewItems(iceP_itemHandle, iceP_childIndex, iceP_childCount, iceP_maxDepth, iceP_descriptionFilters, iceP_fieldNameFilters, iceP_fieldValueFilters, (Dictionary)context, synchronous, completed);
+                _iceI_SearchOverviewItems(iceP_itemHandle, iceP_childIndex, iceP_childCount, iceP_maxDepth, iceP_descriptionFilters, iceP_fieldNameFilters, iceP_fieldValueFilters, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -634,7 +634,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_ReleaseAllOverviewItemHandles_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<object>(progress, cancel);
-                _iceI_ReleaseAllOverviewItemHandles((Dictionary)context, synchronous, completed);
+                _iceI_ReleaseAllOverviewItemHandles(context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -680,7 +680,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_SelectOverviewItem_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<object>(progress, cancel);
-                _iceI_SelectOverviewItem(iceP_itemHandle, (Dictionary)context, synchronous, completed);
+                _iceI_SelectOverviewItem(iceP_itemHandle, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -735,7 +735,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetSelectedOverviewItem_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<int>(progress, cancel);
-                _iceI_GetSelectedOverviewItem((Dictionary)context, synchronous, completed);
+                _iceI_GetSelectedOverviewItem(context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -823,7 +823,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_GetLogicSignalsState_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<int>(progress, cancel);
-                _iceI_GetLogicSignalsState(iceP_timeInPicoseconds, (Dictionary)context, synchronous, completed);
+                _iceI_GetLogicSignalsState(iceP_timeInPicoseconds, context, synchronous, completed);
                 return completed.Task;
             }
 
@@ -937,7 +937,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             {
                 iceCheckTwowayOnly(_FindLogicSignalsTransition_name);
                 var completed = new IceInternal.OperationTaskCompletionCallback<AnalyzerRemoteControl_FindLogicSignalsTransitionResult>(progress, cancel);
-                _iceI_FindLogicSignalsTransition(iceP_fromTimeInPicoseconds, iceP_toTimeInPicoseconds, iceP_signalsMask, iceP_transitionType, (Dictionary)context, synchronous, completed);
+                _iceI_FindLogicSignalsTransition(iceP_fromTimeInPicoseconds, iceP_toTimeInPicoseconds, iceP_signalsMask, iceP_transitionType, context, synchronous, completed);
                 return completed.Task;
             }
         }

@@ -64,20 +64,19 @@ namespace Pelrivia
                             // default(Ice.OptionalContext) converts to a null dictionary, which
                             // means no explicit per-call context. Every public overload passes
                             // false for synchronous.
-                            return begin_GetOverviewItemsXmlReport(itemHandles, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_GetOverviewItemsXmlReport(itemHandles, context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemsXmlReport(int[] itemHandles, Ice.AsyncCallback callback, object cookie)
                         {
-                            // The explicit cast on null selects the private dictionary overload.
                             // The caller's callback and cookie pass through unchanged to the
                             // completion callback.
-                            return begin_GetOverviewItemsXmlReport(itemHandles, (System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_GetOverviewItemsXmlReport(itemHandles, null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemsXmlReport(int[] itemHandles, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemsXmlReport(itemHandles, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_GetOverviewItemsXmlReport(itemHandles, context, callback, cookie, false);
                         }
 
                         public string[] end_GetOverviewItemsXmlReport(Ice.AsyncResult __result)
@@ -114,17 +113,17 @@ namespace Pelrivia
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReportFiltered> begin_GetOverviewItemXmlReportFiltered(int itemHandle, string[] fieldNameFilters, Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_GetOverviewItemXmlReportFiltered(itemHandle, fieldNameFilters, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_GetOverviewItemXmlReportFiltered(itemHandle, fieldNameFilters, context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemXmlReportFiltered(int itemHandle, string[] fieldNameFilters, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemXmlReportFiltered(itemHandle, fieldNameFilters, (System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_GetOverviewItemXmlReportFiltered(itemHandle, fieldNameFilters, null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemXmlReportFiltered(int itemHandle, string[] fieldNameFilters, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemXmlReportFiltered(itemHandle, fieldNameFilters, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_GetOverviewItemXmlReportFiltered(itemHandle, fieldNameFilters, context, callback, cookie, false);
                         }
 
                         public string end_GetOverviewItemXmlReportFiltered(Ice.AsyncResult __result)
@@ -157,17 +156,17 @@ namespace Pelrivia
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReportFiltered> begin_GetOverviewItemsXmlReportFiltered(int[] itemHandles, string[] fieldNameFilters, Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_GetOverviewItemsXmlReportFiltered(itemHandles, fieldNameFilters, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_GetOverviewItemsXmlReportFiltered(itemHandles, fieldNameFilters, context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemsXmlReportFiltered(int[] itemHandles, string[] fieldNameFilters, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemsXmlReportFiltered(itemHandles, fieldNameFilters, (System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_GetOverviewItemsXmlReportFiltered(itemHandles, fieldNameFilters, null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemsXmlReportFiltered(int[] itemHandles, string[] fieldNameFilters, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemsXmlReportFiltered(itemHandles, fieldNameFilters, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_GetOverviewItemsXmlReportFiltered(itemHandles, fieldNameFilters, context, callback, cookie, false);
                         }
 
                         public string[] end_GetOverviewItemsXmlReportFiltered(Ice.AsyncResult __result)
@@ -203,17 +202,17 @@ namespace Pelrivia
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemChildCount> begin_GetOverviewItemChildCount(int itemHandle, Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_GetOverviewItemChildCount(itemHandle, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_GetOverviewItemChildCount(itemHandle, context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemChildCount(int itemHandle, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemChildCount(itemHandle, (System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_GetOverviewItemChildCount(itemHandle, null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemChildCount(int itemHandle, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemChildCount(itemHandle, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_GetOverviewItemChildCount(itemHandle, context, callback, cookie, false);
                         }
 
                         public int end_GetOverviewItemChildCount(Ice.AsyncResult __result)
@@ -243,17 +242,17 @@ namespace Pelrivia
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemChild> begin_GetOverviewItemChild(int itemHandle, int childIndex, Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_GetOverviewItemChild(itemHandle, childIndex, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_GetOverviewItemChild(itemHandle, childIndex, context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemChild(int itemHandle, int childIndex, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemChild(itemHandle, childIndex, (System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_GetOverviewItemChild(itemHandle, childIndex, null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemChild(int itemHandle, int childIndex, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemChild(itemHandle, childIndex, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_GetOverviewItemChild(itemHandle, childIndex, context, callback, cookie, false);
                         }
 
                         /// <summary>
@@ -289,17 +288,17 @@ namespace Pelrivia
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemChildren> begin_GetOverviewItemChildren(int itemHandle, int childIndex, int childCount, Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_GetOverviewItemChildren(itemHandle, childIndex, childCount, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_GetOverviewItemChildren(itemHandle, childIndex, childCount, context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemChildren(int itemHandle, int childIndex, int childCount, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemChildren(itemHandle, childIndex, childCount, (System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_GetOverviewItemChildren(itemHandle, childIndex, childCount, null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_GetOverviewItemChildren(int itemHandle, int childIndex, int childCount, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetOverviewItemChildren(itemHandle, childIndex, childCount, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_GetOverviewItemChildren(itemHandle, childIndex, childCount, context, callback, cookie, false);
                         }
 
                         /// <summary>
@@ -335,17 +334,17 @@ namespace Pelrivia
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_SearchOverviewItems> begin_SearchOverviewItems(int itemHandle, int childIndex, int childCount, int maxDepth, string[] descriptionFilters, string[] fieldNameFilters, string[] fieldValueFilters, Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_SearchOverviewItems(itemHandle, childIndex, childCount, maxDepth, descriptionFilters, fieldNameFilters, fieldValueFilters, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_SearchOverviewItems(itemHandle, childIndex, childCount, maxDepth, descriptionFilters, fieldNameFilters, fieldValueFilters, context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_SearchOverviewItems(int itemHandle, int childIndex, int childCount, int maxDepth, string[] descriptionFilters, string[] fieldNameFilters, string[] fieldValueFilters, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_SearchOverviewItems(itemHandle, childIndex, childCount, maxDepth, descriptionFilters, fieldNameFilters, fieldValueFilters, (System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_SearchOverviewItems(itemHandle, childIndex, childCount, maxDepth, descriptionFilters, fieldNameFilters, fieldValueFilters, null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_SearchOverviewItems(int itemHandle, int childIndex, int childCount, int maxDepth, string[] descriptionFilters, string[] fieldNameFilters, string[] fieldValueFilters, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_SearchOverviewItems(itemHandle, childIndex, childCount, maxDepth, descriptionFilters, fieldNameFilters, fieldValueFilters, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_SearchOverviewItems(itemHandle, childIndex, childCount, maxDepth, descriptionFilters, fieldNameFilters, fieldValueFilters, context, callback, cookie, false);
                         }
 
                         /// <summary>
@@ -392,17 +391,17 @@ namespace Pelrivia
                         /// </summary>
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_ReleaseAllOverviewItemHandles> begin_ReleaseAllOverviewItemHandles(Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_ReleaseAllOverviewItemHandles((System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_ReleaseAllOverviewItemHandles(context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_ReleaseAllOverviewItemHandles(Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_ReleaseAllOverviewItemHandles((System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_ReleaseAllOverviewItemHandles(null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_ReleaseAllOverviewItemHandles(Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_ReleaseAllOverviewItemHandles((System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_ReleaseAllOverviewItemHandles(context, callback, cookie, false);
                         }
 
                         public void end_ReleaseAllOverviewItemHandles(Ice.AsyncResult __result)
@@ -436,17 +435,17 @@ namespace Pelrivia
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_SelectOverviewItem> begin_SelectOverviewItem(int itemHandle, Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_SelectOverviewItem(itemHandle, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_SelectOverviewItem(itemHandle, context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_SelectOverviewItem(int itemHandle, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_SelectOverviewItem(itemHandle, (System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_SelectOverviewItem(itemHandle, null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_SelectOverviewItem(int itemHandle, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_SelectOverviewItem(itemHandle, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_SelectOverviewItem(itemHandle, context, callback, cookie, false);
                         }
 
                         public void end_SelectOverviewItem(Ice.AsyncResult __result)
@@ -478,17 +477,17 @@ namespace Pelrivia
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetSelectedOverviewItem> begin_GetSelectedOverviewItem(Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_GetSelectedOverviewItem((System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_GetSelectedOverviewItem(context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_GetSelectedOverviewItem(Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetSelectedOverviewItem((System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_GetSelectedOverviewItem(null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_GetSelectedOverviewItem(Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetSelectedOverviewItem((System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_GetSelectedOverviewItem(context, callback, cookie, false);
                         }
 
                         /// <summary>
@@ -531,17 +530,17 @@ namespace Pelrivia
                         /// </summary>
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetLogicSignalsState> begin_GetLogicSignalsState(long timeInPicoseconds, Ice.OptionalContext context = default(Ice.OptionalContext))
                         {
-                            return begin_GetLogicSignalsState(timeInPicoseconds, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                            return begin_GetLogicSignalsState(timeInPicoseconds, context, null, null, false);
                         }
 
                         public Ice.AsyncResult begin_GetLogicSignalsState(long timeInPicoseconds, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetLogicSignalsState(timeInPicoseconds, (System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+                            return begin_GetLogicSignalsState(timeInPicoseconds, null, callback, cookie, false);
                         }
 
                         public Ice.AsyncResult begin_GetLogicSignalsState(long timeInPicoseconds, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                         {
-                            return begin_GetLogicSignalsState(timeInPicoseconds, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                            return begin_GetLogicSignalsState(timeInPicoseconds, context, callback, cookie, false);
                         }
 
                         /// <summary>

@@ -15,7 +15,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             // A default OptionalContext converts to a null dictionary, which makes the request use
             // the proxy's own context. No callback or cookie is attached, so the caller must use
             // the returned AsyncResult or call end_ to learn the outcome.
-            return begin_GetAvailableProtocolLayers((global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetAvailableProtocolLayers(context, null, null, false);
         }
 
         /// <summary>
@@ -26,12 +26,12 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         {
             // Passing null rather than an empty dictionary keeps the proxy's default context. An
             // explicit empty dictionary would replace it and send no context entries.
-            return begin_GetAvailableProtocolLayers((global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetAvailableProtocolLayers(null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetAvailableProtocolLayers(global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetAvailableProtocolLayers((global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetAvailableProtocolLayers(context, callback, cookie, false);
         }
 
         public string[] end_GetAvailableProtocolLayers(global::Ice.AsyncResult asyncResult)
@@ -74,17 +74,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetSelectedProtocolLayer> begin_GetSelectedProtocolLayer(global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_GetSelectedProtocolLayer((global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetSelectedProtocolLayer(context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_GetSelectedProtocolLayer(global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetSelectedProtocolLayer((global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetSelectedProtocolLayer(null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetSelectedProtocolLayer(global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetSelectedProtocolLayer((global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetSelectedProtocolLayer(context, callback, cookie, false);
         }
 
         public string end_GetSelectedProtocolLayer(global::Ice.AsyncResult asyncResult)
@@ -115,17 +115,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_SelectProtocolLayer> begin_SelectProtocolLayer(string protocolLayerName, global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_SelectProtocolLayer(protocolLayerName, (global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_SelectProtocolLayer(protocolLayerName, context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_SelectProtocolLayer(string protocolLayerName, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_SelectProtocolLayer(protocolLayerName, (global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_SelectProtocolLayer(protocolLayerName, null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_SelectProtocolLayer(string protocolLayerName, global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_SelectProtocolLayer(protocolLayerName, (global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_SelectProtocolLayer(protocolLayerName, context, callback, cookie, false);
         }
 
         public void end_SelectProtocolLayer(global::Ice.AsyncResult asyncResult)
@@ -156,17 +156,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewQuery> begin_GetOverviewQuery(global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_GetOverviewQuery((global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetOverviewQuery(context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewQuery(global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewQuery((global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetOverviewQuery(null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewQuery(global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewQuery((global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetOverviewQuery(context, callback, cookie, false);
         }
 
         public string end_GetOverviewQuery(global::Ice.AsyncResult asyncResult)
@@ -196,17 +196,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_SetOverviewQuery> begin_SetOverviewQuery(string query, global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_SetOverviewQuery(query, (global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_SetOverviewQuery(query, context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_SetOverviewQuery(string query, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_SetOverviewQuery(query, (global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_SetOverviewQuery(query, null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_SetOverviewQuery(string query, global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_SetOverviewQuery(query, (global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_SetOverviewQuery(query, context, callback, cookie, false);
         }
 
         public void end_SetOverviewQuery(global::Ice.AsyncResult asyncResult)
@@ -236,17 +236,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_OverviewRootItem> begin_OverviewRootItem(global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_OverviewRootItem((global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_OverviewRootItem(context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_OverviewRootItem(global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_OverviewRootItem((global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_OverviewRootItem(null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_OverviewRootItem(global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_OverviewRootItem((global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_OverviewRootItem(context, callback, cookie, false);
         }
 
         /// <summary>
@@ -281,17 +281,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemDescription> begin_GetOverviewItemDescription(int itemHandle, global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_GetOverviewItemDescription(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetOverviewItemDescription(itemHandle, context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemDescription(int itemHandle, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemDescription(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetOverviewItemDescription(itemHandle, null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemDescription(int itemHandle, global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemDescription(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetOverviewItemDescription(itemHandle, context, callback, cookie, false);
         }
 
         public string end_GetOverviewItemDescription(global::Ice.AsyncResult asyncResult)
@@ -321,17 +321,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsDescription> begin_GetOverviewItemsDescription(int[] itemHandles, global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_GetOverviewItemsDescription(itemHandles, (global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetOverviewItemsDescription(itemHandles, context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemsDescription(int[] itemHandles, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemsDescription(itemHandles, (global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetOverviewItemsDescription(itemHandles, null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemsDescription(int[] itemHandles, global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemsDescription(itemHandles, (global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetOverviewItemsDescription(itemHandles, context, callback, cookie, false);
         }
 
         /// <summary>
@@ -361,17 +361,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemTimeInPicoseconds> begin_GetOverviewItemTimeInPicoseconds(int itemHandle, global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_GetOverviewItemTimeInPicoseconds(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetOverviewItemTimeInPicoseconds(itemHandle, context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemTimeInPicoseconds(int itemHandle, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemTimeInPicoseconds(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetOverviewItemTimeInPicoseconds(itemHandle, null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemTimeInPicoseconds(int itemHandle, global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemTimeInPicoseconds(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetOverviewItemTimeInPicoseconds(itemHandle, context, callback, cookie, false);
         }
 
         /// <summary>
@@ -406,17 +406,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsTimeInPicoseconds> begin_GetOverviewItemsTimeInPicoseconds(int[] itemHandles, global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_GetOverviewItemsTimeInPicoseconds(itemHandles, (global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetOverviewItemsTimeInPicoseconds(itemHandles, context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemsTimeInPicoseconds(int[] itemHandles, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemsTimeInPicoseconds(itemHandles, (global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetOverviewItemsTimeInPicoseconds(itemHandles, null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemsTimeInPicoseconds(int[] itemHandles, global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemsTimeInPicoseconds(itemHandles, (global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetOverviewItemsTimeInPicoseconds(itemHandles, context, callback, cookie, false);
         }
 
         /// <summary>
@@ -447,17 +447,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemData> begin_GetOverviewItemData(int itemHandle, global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_GetOverviewItemData(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetOverviewItemData(itemHandle, context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemData(int itemHandle, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemData(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetOverviewItemData(itemHandle, null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemData(int itemHandle, global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemData(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetOverviewItemData(itemHandle, context, callback, cookie, false);
         }
 
         /// <summary>
@@ -494,17 +494,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsData> begin_GetOverviewItemsData(int[] itemHandles, global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_GetOverviewItemsData(itemHandles, (global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetOverviewItemsData(itemHandles, context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemsData(int[] itemHandles, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemsData(itemHandles, (global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetOverviewItemsData(itemHandles, null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemsData(int[] itemHandles, global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemsData(itemHandles, (global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetOverviewItemsData(itemHandles, context, callback, cookie, false);
         }
 
         /// <summary>
@@ -538,17 +538,17 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReport> begin_GetOverviewItemXmlReport(int itemHandle, global::Ice.OptionalContext context = default(global::Ice.OptionalContext))
         {
-            return begin_GetOverviewItemXmlReport(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+            return begin_GetOverviewItemXmlReport(itemHandle, context, null, null, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemXmlReport(int itemHandle, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemXmlReport(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)null, callback, cookie, false);
+            return begin_GetOverviewItemXmlReport(itemHandle, null, callback, cookie, false);
         }
 
         public global::Ice.AsyncResult begin_GetOverviewItemXmlReport(int itemHandle, global::Ice.OptionalContext context, global::Ice.AsyncCallback callback, object cookie)
         {
-            return begin_GetOverviewItemXmlReport(itemHandle, (global::System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+            return begin_GetOverviewItemXmlReport(itemHandle, context, callback, cookie, false);
         }
     }
 }

@@ -50,19 +50,19 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_AnalyzerRemoteControl_FindLogicSignalsTransition> begin_FindLogicSignalsTransition(long fromTimeInPicoseconds, long toTimeInPicoseconds, int signalsMask, LogicSignalTransitionType transitionType, Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        // Casting a default OptionalContext gives a null dictionary, which means
+                        // A default OptionalContext converts to a null dictionary, which means
                         // no per-call context is sent.
-                        return begin_FindLogicSignalsTransition(fromTimeInPicoseconds, toTimeInPicoseconds, signalsMask, transitionType, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_FindLogicSignalsTransition(fromTimeInPicoseconds, toTimeInPicoseconds, signalsMask, transitionType, context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_FindLogicSignalsTransition(long fromTimeInPicoseconds, long toTimeInPicoseconds, int signalsMask, LogicSignalTransitionType transitionType, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_FindLogicSignalsTransition(fromTimeInPicoseconds, toTimeInPicoseconds, signalsMask, transitionType, (System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_FindLogicSignalsTransition(fromTimeInPicoseconds, toTimeInPicoseconds, signalsMask, transitionType, default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_FindLogicSignalsTransition(long fromTimeInPicoseconds, long toTimeInPicoseconds, int signalsMask, LogicSignalTransitionType transitionType, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_FindLogicSignalsTransition(fromTimeInPicoseconds, toTimeInPicoseconds, signalsMask, transitionType, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_FindLogicSignalsTransition(fromTimeInPicoseconds, toTimeInPicoseconds, signalsMask, transitionType, context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -111,17 +111,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetRunningTasks> begin_GetRunningTasks(Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_GetRunningTasks((System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_GetRunningTasks(context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_GetRunningTasks(Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_GetRunningTasks((System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_GetRunningTasks(default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_GetRunningTasks(Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_GetRunningTasks((System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_GetRunningTasks(context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -161,17 +161,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_AnalyzerRemoteControl_AbortRunningTask> begin_AbortRunningTask(string name, Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_AbortRunningTask(name, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_AbortRunningTask(name, context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_AbortRunningTask(string name, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_AbortRunningTask(name, (System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_AbortRunningTask(name, default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_AbortRunningTask(string name, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_AbortRunningTask(name, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_AbortRunningTask(name, context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -210,17 +210,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetSettings> begin_GetSettings(Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_GetSettings((System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_GetSettings(context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_GetSettings(Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_GetSettings((System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_GetSettings(default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_GetSettings(Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_GetSettings((System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_GetSettings(context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -258,17 +258,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_AnalyzerRemoteControl_ConfigureSettings> begin_ConfigureSettings(byte[] settings, Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_ConfigureSettings(settings, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_ConfigureSettings(settings, context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_ConfigureSettings(byte[] settings, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_ConfigureSettings(settings, (System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_ConfigureSettings(settings, default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_ConfigureSettings(byte[] settings, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_ConfigureSettings(settings, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_ConfigureSettings(settings, context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -306,17 +306,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_AnalyzerRemoteControl_CancelUserInteraction> begin_CancelUserInteraction(Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_CancelUserInteraction((System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_CancelUserInteraction(context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_CancelUserInteraction(Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_CancelUserInteraction((System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_CancelUserInteraction(default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_CancelUserInteraction(Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_CancelUserInteraction((System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_CancelUserInteraction(context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -354,17 +354,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_AnalyzerRemoteControl_InsertComment> begin_InsertComment(string comment, string overviewName, Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_InsertComment(comment, overviewName, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_InsertComment(comment, overviewName, context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_InsertComment(string comment, string overviewName, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_InsertComment(comment, overviewName, (System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_InsertComment(comment, overviewName, default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_InsertComment(string comment, string overviewName, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_InsertComment(comment, overviewName, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_InsertComment(comment, overviewName, context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -403,17 +403,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_AddThreadNetworkMasterKey> begin_AddThreadNetworkMasterKey(int panId, byte[] key128, long sequenceCounter, Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_AddThreadNetworkMasterKey(panId, key128, sequenceCounter, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_AddThreadNetworkMasterKey(panId, key128, sequenceCounter, context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_AddThreadNetworkMasterKey(int panId, byte[] key128, long sequenceCounter, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_AddThreadNetworkMasterKey(panId, key128, sequenceCounter, (System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_AddThreadNetworkMasterKey(panId, key128, sequenceCounter, default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_AddThreadNetworkMasterKey(int panId, byte[] key128, long sequenceCounter, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_AddThreadNetworkMasterKey(panId, key128, sequenceCounter, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_AddThreadNetworkMasterKey(panId, key128, sequenceCounter, context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -453,17 +453,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkAllMasterKeys> begin_RemoveThreadNetworkAllMasterKeys(Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_RemoveThreadNetworkAllMasterKeys((System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_RemoveThreadNetworkAllMasterKeys(context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_RemoveThreadNetworkAllMasterKeys(Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_RemoveThreadNetworkAllMasterKeys((System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_RemoveThreadNetworkAllMasterKeys(default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_RemoveThreadNetworkAllMasterKeys(Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_RemoveThreadNetworkAllMasterKeys((System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_RemoveThreadNetworkAllMasterKeys(context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -499,17 +499,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKeys> begin_RemoveThreadNetworkMasterKeys(int panId, Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_RemoveThreadNetworkMasterKeys(panId, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_RemoveThreadNetworkMasterKeys(panId, context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_RemoveThreadNetworkMasterKeys(int panId, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_RemoveThreadNetworkMasterKeys(panId, (System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_RemoveThreadNetworkMasterKeys(panId, default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_RemoveThreadNetworkMasterKeys(int panId, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_RemoveThreadNetworkMasterKeys(panId, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_RemoveThreadNetworkMasterKeys(panId, context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -545,17 +545,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKey> begin_RemoveThreadNetworkMasterKey(int panId, byte[] key128, Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_RemoveThreadNetworkMasterKey(panId, key128, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_RemoveThreadNetworkMasterKey(panId, key128, context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_RemoveThreadNetworkMasterKey(int panId, byte[] key128, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_RemoveThreadNetworkMasterKey(panId, key128, (System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_RemoveThreadNetworkMasterKey(panId, key128, default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_RemoveThreadNetworkMasterKey(int panId, byte[] key128, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_RemoveThreadNetworkMasterKey(panId, key128, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_RemoveThreadNetworkMasterKey(panId, key128, context, callback, cookie, false);
                     }
 
                     /// <summary>
@@ -593,17 +593,17 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_AddZigbeeApsKey> begin_AddZigbeeApsKey(byte[] destinationAddress64, byte[] sourceAddress64, byte[] key128, Ice.OptionalContext context = default(Ice.OptionalContext))
                     {
-                        return begin_AddZigbeeApsKey(destinationAddress64, sourceAddress64, key128, (System.Collections.Generic.Dictionary<string, string>)context, null, null, false);
+                        return begin_AddZigbeeApsKey(destinationAddress64, sourceAddress64, key128, context, null, null, false);
                     }
 
                     public Ice.AsyncResult begin_AddZigbeeApsKey(byte[] destinationAddress64, byte[] sourceAddress64, byte[] key128, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_AddZigbeeApsKey(destinationAddress64, sourceAddress64, key128, (System.Collections.Generic.Dictionary<string, string>)default(Ice.OptionalContext), callback, cookie, false);
+                        return begin_AddZigbeeApsKey(destinationAddress64, sourceAddress64, key128, default(Ice.OptionalContext), callback, cookie, false);
                     }
 
                     public Ice.AsyncResult begin_AddZigbeeApsKey(byte[] destinationAddress64, byte[] sourceAddress64, byte[] key128, Ice.OptionalContext context, Ice.AsyncCallback callback, object cookie)
                     {
-                        return begin_AddZigbeeApsKey(destinationAddress64, sourceAddress64, key128, (System.Collections.Generic.Dictionary<string, string>)context, callback, cookie, false);
+                        return begin_AddZigbeeApsKey(destinationAddress64, sourceAddress64, key128, context, callback, cookie, false);
                     }
 
                     /// <summary>
