@@ -22,11 +22,11 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             // The object type argument reflects that the operation returns no value. The Task
             // completes without a result, and a failure or a cancellation through cancel surfaces
             // as a faulted or cancelled Task.
-            var t = new IceInternal.OperationTaskCompletionCallback<object>(progress, cancel);
+            var completed = new IceInternal.OperationTaskCompletionCallback<object>(progress, cancel);
             // The request is started before the Task is returned. The call may already be in
             // flight, or even finished, when the caller first sees the Task.
-            _iceI_RemoveZigbeeNetworkKey(iceP_panId, iceP_key128, context, synchronous, t);
-            return t.Task;
+            _iceI_RemoveZigbeeNetworkKey(iceP_panId, iceP_key128, context, synchronous, completed);
+            return completed.Task;
         }
 
         private void

@@ -15,20 +15,20 @@ namespace Pelrivia
                         /// three public begin_ overloads that all reach one private begin_, plus
                         /// one end_ that blocks for and unpacks the typed result.
                         /// </summary>
-                        public string end_GetOverviewItemXmlReport(Ice.AsyncResult __result)
+                        public string end_GetOverviewItemXmlReport(Ice.AsyncResult asyncResult)
                         {
                             // check ties the result to this proxy and to this operation's name. A
                             // result from another proxy or another operation is rejected here,
                             // before the cast below could read it with the wrong type.
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _GetOverviewItemXmlReport_name);
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemXmlReport_name);
                             // The type argument must match the one the private begin_ overload
                             // used for this operation (string). If it differs, the cast throws
                             // InvalidCastException.
-                            IceInternal.OutgoingAsyncT<string> __outAsync = (IceInternal.OutgoingAsyncT<string>)__i.OutgoingAsync;
+                            IceInternal.OutgoingAsyncT<string> outAsync = (IceInternal.OutgoingAsyncT<string>)result.OutgoingAsync;
                             // wait() blocks until the call has finished. getResult either returns
                             // the unmarshaled value or rethrows the failure the call ended with,
                             // so a remote or local error shows up here, not in the begin_ call.
-                            return __outAsync.getResult(__i.wait());
+                            return outAsync.getResult(result.wait());
                         }
 
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReport> begin_GetOverviewItemXmlReport(int iceP_itemHandle, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -37,7 +37,7 @@ namespace Pelrivia
                             // or datagram proxy is rejected here, before any request is built or
                             // sent.
                             iceCheckAsyncTwowayOnly(_GetOverviewItemXmlReport_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReport, string> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReport, string> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReport, string>(
                                 (Callback_AnalyzerRemoteControl_GetOverviewItemXmlReport cb, string ret) =>
                                 {
@@ -55,8 +55,8 @@ namespace Pelrivia
                             // caller holds the same instance the request completes through. The
                             // typed completion callback is attached to it in the constructor,
                             // which runs before anything is sent.
-                            _iceI_GetOverviewItemXmlReport(iceP_itemHandle, context, synchronous, result);
-                            return result;
+                            _iceI_GetOverviewItemXmlReport(iceP_itemHandle, context, synchronous, completed);
+                            return completed;
                         }
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReport> begin_GetOverviewItemsXmlReport(int[] itemHandles, Ice.OptionalContext context = default(Ice.OptionalContext))
@@ -79,14 +79,14 @@ namespace Pelrivia
                             return begin_GetOverviewItemsXmlReport(itemHandles, context, callback, cookie, false);
                         }
 
-                        public string[] end_GetOverviewItemsXmlReport(Ice.AsyncResult __result)
+                        public string[] end_GetOverviewItemsXmlReport(Ice.AsyncResult asyncResult)
                         {
                             // The name passed to check must be this operation's. A result from
                             // GetOverviewItemXmlReport, which returns a single string, is rejected
                             // here instead of failing later in the string[] cast.
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _GetOverviewItemsXmlReport_name);
-                            IceInternal.OutgoingAsyncT<string[]> __outAsync = (IceInternal.OutgoingAsyncT<string[]>)__i.OutgoingAsync;
-                            return __outAsync.getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemsXmlReport_name);
+                            IceInternal.OutgoingAsyncT<string[]> outAsync = (IceInternal.OutgoingAsyncT<string[]>)result.OutgoingAsync;
+                            return outAsync.getResult(result.wait());
                         }
 
                         /// <summary>
@@ -97,7 +97,7 @@ namespace Pelrivia
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReport> begin_GetOverviewItemsXmlReport(int[] iceP_itemHandles, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                         {
                             iceCheckAsyncTwowayOnly(_GetOverviewItemsXmlReport_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReport, string[]> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReport, string[]> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReport, string[]>(
                                 (Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReport cb, string[] ret) =>
                                 {
@@ -107,8 +107,8 @@ namespace Pelrivia
                                     }
                                 },
                                 this, _GetOverviewItemsXmlReport_name, cookie, completedCallback);
-                            _iceI_GetOverviewItemsXmlReport(iceP_itemHandles, context, synchronous, result);
-                            return result;
+                            _iceI_GetOverviewItemsXmlReport(iceP_itemHandles, context, synchronous, completed);
+                            return completed;
                         }
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReportFiltered> begin_GetOverviewItemXmlReportFiltered(int itemHandle, string[] fieldNameFilters, Ice.OptionalContext context = default(Ice.OptionalContext))
@@ -126,11 +126,11 @@ namespace Pelrivia
                             return begin_GetOverviewItemXmlReportFiltered(itemHandle, fieldNameFilters, context, callback, cookie, false);
                         }
 
-                        public string end_GetOverviewItemXmlReportFiltered(Ice.AsyncResult __result)
+                        public string end_GetOverviewItemXmlReportFiltered(Ice.AsyncResult asyncResult)
                         {
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _GetOverviewItemXmlReportFiltered_name);
-                            IceInternal.OutgoingAsyncT<string> __outAsync = (IceInternal.OutgoingAsyncT<string>)__i.OutgoingAsync;
-                            return __outAsync.getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemXmlReportFiltered_name);
+                            IceInternal.OutgoingAsyncT<string> outAsync = (IceInternal.OutgoingAsyncT<string>)result.OutgoingAsync;
+                            return outAsync.getResult(result.wait());
                         }
 
                         /// <summary>
@@ -140,7 +140,7 @@ namespace Pelrivia
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReportFiltered> begin_GetOverviewItemXmlReportFiltered(int iceP_itemHandle, string[] iceP_fieldNameFilters, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                         {
                             iceCheckAsyncTwowayOnly(_GetOverviewItemXmlReportFiltered_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReportFiltered, string> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReportFiltered, string> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemXmlReportFiltered, string>(
                                 (Callback_AnalyzerRemoteControl_GetOverviewItemXmlReportFiltered cb, string ret) =>
                                 {
@@ -150,8 +150,8 @@ namespace Pelrivia
                                     }
                                 },
                                 this, _GetOverviewItemXmlReportFiltered_name, cookie, completedCallback);
-                            _iceI_GetOverviewItemXmlReportFiltered(iceP_itemHandle, iceP_fieldNameFilters, context, synchronous, result);
-                            return result;
+                            _iceI_GetOverviewItemXmlReportFiltered(iceP_itemHandle, iceP_fieldNameFilters, context, synchronous, completed);
+                            return completed;
                         }
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReportFiltered> begin_GetOverviewItemsXmlReportFiltered(int[] itemHandles, string[] fieldNameFilters, Ice.OptionalContext context = default(Ice.OptionalContext))
@@ -169,14 +169,14 @@ namespace Pelrivia
                             return begin_GetOverviewItemsXmlReportFiltered(itemHandles, fieldNameFilters, context, callback, cookie, false);
                         }
 
-                        public string[] end_GetOverviewItemsXmlReportFiltered(Ice.AsyncResult __result)
+                        public string[] end_GetOverviewItemsXmlReportFiltered(Ice.AsyncResult asyncResult)
                         {
                             // This result is tied to the filtered batch operation. A result from
                             // the unfiltered GetOverviewItemsXmlReport has a different name and is
                             // rejected.
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _GetOverviewItemsXmlReportFiltered_name);
-                            IceInternal.OutgoingAsyncT<string[]> __outAsync = (IceInternal.OutgoingAsyncT<string[]>)__i.OutgoingAsync;
-                            return __outAsync.getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemsXmlReportFiltered_name);
+                            IceInternal.OutgoingAsyncT<string[]> outAsync = (IceInternal.OutgoingAsyncT<string[]>)result.OutgoingAsync;
+                            return outAsync.getResult(result.wait());
                         }
 
                         /// <summary>
@@ -186,7 +186,7 @@ namespace Pelrivia
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReportFiltered> begin_GetOverviewItemsXmlReportFiltered(int[] iceP_itemHandles, string[] iceP_fieldNameFilters, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                         {
                             iceCheckAsyncTwowayOnly(_GetOverviewItemsXmlReportFiltered_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReportFiltered, string[]> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReportFiltered, string[]> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReportFiltered, string[]>(
                                 (Callback_AnalyzerRemoteControl_GetOverviewItemsXmlReportFiltered cb, string[] ret) =>
                                 {
@@ -196,8 +196,8 @@ namespace Pelrivia
                                     }
                                 },
                                 this, _GetOverviewItemsXmlReportFiltered_name, cookie, completedCallback);
-                            _iceI_GetOverviewItemsXmlReportFiltered(iceP_itemHandles, iceP_fieldNameFilters, context, synchronous, result);
-                            return result;
+                            _iceI_GetOverviewItemsXmlReportFiltered(iceP_itemHandles, iceP_fieldNameFilters, context, synchronous, completed);
+                            return completed;
                         }
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemChildCount> begin_GetOverviewItemChildCount(int itemHandle, Ice.OptionalContext context = default(Ice.OptionalContext))
@@ -215,18 +215,18 @@ namespace Pelrivia
                             return begin_GetOverviewItemChildCount(itemHandle, context, callback, cookie, false);
                         }
 
-                        public int end_GetOverviewItemChildCount(Ice.AsyncResult __result)
+                        public int end_GetOverviewItemChildCount(Ice.AsyncResult asyncResult)
                         {
                             // The child count comes back as an int.
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _GetOverviewItemChildCount_name);
-                            IceInternal.OutgoingAsyncT<int> __outAsync = (IceInternal.OutgoingAsyncT<int>)__i.OutgoingAsync;
-                            return __outAsync.getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemChildCount_name);
+                            IceInternal.OutgoingAsyncT<int> outAsync = (IceInternal.OutgoingAsyncT<int>)result.OutgoingAsync;
+                            return outAsync.getResult(result.wait());
                         }
 
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemChildCount> begin_GetOverviewItemChildCount(int iceP_itemHandle, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                         {
                             iceCheckAsyncTwowayOnly(_GetOverviewItemChildCount_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemChildCount, int> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemChildCount, int> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemChildCount, int>(
                                 (Callback_AnalyzerRemoteControl_GetOverviewItemChildCount cb, int ret) =>
                                 {
@@ -236,8 +236,8 @@ namespace Pelrivia
                                     }
                                 },
                                 this, _GetOverviewItemChildCount_name, cookie, completedCallback);
-                            _iceI_GetOverviewItemChildCount(iceP_itemHandle, context, synchronous, result);
-                            return result;
+                            _iceI_GetOverviewItemChildCount(iceP_itemHandle, context, synchronous, completed);
+                            return completed;
                         }
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemChild> begin_GetOverviewItemChild(int itemHandle, int childIndex, Ice.OptionalContext context = default(Ice.OptionalContext))
@@ -258,11 +258,11 @@ namespace Pelrivia
                         /// <summary>
                         /// The value returned is an int, the handle produced by the child lookup.
                         /// </summary>
-                        public int end_GetOverviewItemChild(Ice.AsyncResult __result)
+                        public int end_GetOverviewItemChild(Ice.AsyncResult asyncResult)
                         {
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _GetOverviewItemChild_name);
-                            IceInternal.OutgoingAsyncT<int> __outAsync = (IceInternal.OutgoingAsyncT<int>)__i.OutgoingAsync;
-                            return __outAsync.getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemChild_name);
+                            IceInternal.OutgoingAsyncT<int> outAsync = (IceInternal.OutgoingAsyncT<int>)result.OutgoingAsync;
+                            return outAsync.getResult(result.wait());
                         }
 
                         /// <summary>
@@ -272,7 +272,7 @@ namespace Pelrivia
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemChild> begin_GetOverviewItemChild(int iceP_itemHandle, int iceP_childIndex, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                         {
                             iceCheckAsyncTwowayOnly(_GetOverviewItemChild_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemChild, int> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemChild, int> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemChild, int>(
                                 (Callback_AnalyzerRemoteControl_GetOverviewItemChild cb, int ret) =>
                                 {
@@ -282,8 +282,8 @@ namespace Pelrivia
                                     }
                                 },
                                 this, _GetOverviewItemChild_name, cookie, completedCallback);
-                            _iceI_GetOverviewItemChild(iceP_itemHandle, iceP_childIndex, context, synchronous, result);
-                            return result;
+                            _iceI_GetOverviewItemChild(iceP_itemHandle, iceP_childIndex, context, synchronous, completed);
+                            return completed;
                         }
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemChildren> begin_GetOverviewItemChildren(int itemHandle, int childIndex, int childCount, Ice.OptionalContext context = default(Ice.OptionalContext))
@@ -304,11 +304,11 @@ namespace Pelrivia
                         /// <summary>
                         /// An int[] is returned, one entry per handle the call produced.
                         /// </summary>
-                        public int[] end_GetOverviewItemChildren(Ice.AsyncResult __result)
+                        public int[] end_GetOverviewItemChildren(Ice.AsyncResult asyncResult)
                         {
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _GetOverviewItemChildren_name);
-                            IceInternal.OutgoingAsyncT<int[]> __outAsync = (IceInternal.OutgoingAsyncT<int[]>)__i.OutgoingAsync;
-                            return __outAsync.getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemChildren_name);
+                            IceInternal.OutgoingAsyncT<int[]> outAsync = (IceInternal.OutgoingAsyncT<int[]>)result.OutgoingAsync;
+                            return outAsync.getResult(result.wait());
                         }
 
                         /// <summary>
@@ -318,7 +318,7 @@ namespace Pelrivia
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemChildren> begin_GetOverviewItemChildren(int iceP_itemHandle, int iceP_childIndex, int iceP_childCount, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                         {
                             iceCheckAsyncTwowayOnly(_GetOverviewItemChildren_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemChildren, int[]> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemChildren, int[]> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemChildren, int[]>(
                                 (Callback_AnalyzerRemoteControl_GetOverviewItemChildren cb, int[] ret) =>
                                 {
@@ -328,8 +328,8 @@ namespace Pelrivia
                                     }
                                 },
                                 this, _GetOverviewItemChildren_name, cookie, completedCallback);
-                            _iceI_GetOverviewItemChildren(iceP_itemHandle, iceP_childIndex, iceP_childCount, context, synchronous, result);
-                            return result;
+                            _iceI_GetOverviewItemChildren(iceP_itemHandle, iceP_childIndex, iceP_childCount, context, synchronous, completed);
+                            return completed;
                         }
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_SearchOverviewItems> begin_SearchOverviewItems(int itemHandle, int childIndex, int childCount, int maxDepth, string[] descriptionFilters, string[] fieldNameFilters, string[] fieldValueFilters, Ice.OptionalContext context = default(Ice.OptionalContext))
@@ -351,11 +351,11 @@ namespace Pelrivia
                         /// The search yields handles as an int[], the same shape as
                         /// GetOverviewItemChildren.
                         /// </summary>
-                        public int[] end_SearchOverviewItems(Ice.AsyncResult __result)
+                        public int[] end_SearchOverviewItems(Ice.AsyncResult asyncResult)
                         {
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _SearchOverviewItems_name);
-                            IceInternal.OutgoingAsyncT<int[]> __outAsync = (IceInternal.OutgoingAsyncT<int[]>)__i.OutgoingAsync;
-                            return __outAsync.getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _SearchOverviewItems_name);
+                            IceInternal.OutgoingAsyncT<int[]> outAsync = (IceInternal.OutgoingAsyncT<int[]>)result.OutgoingAsync;
+                            return outAsync.getResult(result.wait());
                         }
 
                         /// <summary>
@@ -366,7 +366,7 @@ namespace Pelrivia
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_SearchOverviewItems> begin_SearchOverviewItems(int iceP_itemHandle, int iceP_childIndex, int iceP_childCount, int iceP_maxDepth, string[] iceP_descriptionFilters, string[] iceP_fieldNameFilters, string[] iceP_fieldValueFilters, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                         {
                             iceCheckAsyncTwowayOnly(_SearchOverviewItems_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_SearchOverviewItems, int[]> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_SearchOverviewItems, int[]> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_SearchOverviewItems, int[]>(
                                 (Callback_AnalyzerRemoteControl_SearchOverviewItems cb, int[] ret) =>
                                 {
@@ -380,8 +380,8 @@ namespace Pelrivia
                             // the three string arrays, so swapping two of them (for example
                             // descriptionFilters and fieldValueFilters) still compiles but sends
                             // the wrong values.
-                            _iceI_SearchOverviewItems(iceP_itemHandle, iceP_childIndex, iceP_childCount, iceP_maxDepth, iceP_descriptionFilters, iceP_fieldNameFilters, iceP_fieldValueFilters, context, synchronous, result);
-                            return result;
+                            _iceI_SearchOverviewItems(iceP_itemHandle, iceP_childIndex, iceP_childCount, iceP_maxDepth, iceP_descriptionFilters, iceP_fieldNameFilters, iceP_fieldValueFilters, context, synchronous, completed);
+                            return completed;
                         }
 
                         /// <summary>
@@ -404,13 +404,13 @@ namespace Pelrivia
                             return begin_ReleaseAllOverviewItemHandles(context, callback, cookie, false);
                         }
 
-                        public void end_ReleaseAllOverviewItemHandles(Ice.AsyncResult __result)
+                        public void end_ReleaseAllOverviewItemHandles(Ice.AsyncResult asyncResult)
                         {
                             // The operation returns nothing, so getResult's value is discarded.
                             // The call is still needed because it blocks until completion and
                             // rethrows any failure.
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _ReleaseAllOverviewItemHandles_name);
-                            ((IceInternal.OutgoingAsyncT<object>)__i.OutgoingAsync).getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _ReleaseAllOverviewItemHandles_name);
+                            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                         }
 
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_ReleaseAllOverviewItemHandles> begin_ReleaseAllOverviewItemHandles(System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -419,7 +419,7 @@ namespace Pelrivia
                             // must be able to wait in end_ReleaseAllOverviewItemHandles for
                             // completion and see any failure.
                             iceCheckAsyncTwowayOnly(_ReleaseAllOverviewItemHandles_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_ReleaseAllOverviewItemHandles, object> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_ReleaseAllOverviewItemHandles, object> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_ReleaseAllOverviewItemHandles, object>(
                                 (Callback_AnalyzerRemoteControl_ReleaseAllOverviewItemHandles cb, object ret) =>
                                 {
@@ -429,8 +429,8 @@ namespace Pelrivia
                                     }
                                 },
                                 this, _ReleaseAllOverviewItemHandles_name, cookie, completedCallback);
-                            _iceI_ReleaseAllOverviewItemHandles(context, synchronous, result);
-                            return result;
+                            _iceI_ReleaseAllOverviewItemHandles(context, synchronous, completed);
+                            return completed;
                         }
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_SelectOverviewItem> begin_SelectOverviewItem(int itemHandle, Ice.OptionalContext context = default(Ice.OptionalContext))
@@ -448,10 +448,10 @@ namespace Pelrivia
                             return begin_SelectOverviewItem(itemHandle, context, callback, cookie, false);
                         }
 
-                        public void end_SelectOverviewItem(Ice.AsyncResult __result)
+                        public void end_SelectOverviewItem(Ice.AsyncResult asyncResult)
                         {
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _SelectOverviewItem_name);
-                            ((IceInternal.OutgoingAsyncT<object>)__i.OutgoingAsync).getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _SelectOverviewItem_name);
+                            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                         }
 
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_SelectOverviewItem> begin_SelectOverviewItem(int iceP_itemHandle, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -459,7 +459,7 @@ namespace Pelrivia
                             // The twoway check holds here as well, so a caller can learn when the
                             // selection has been applied or has failed.
                             iceCheckAsyncTwowayOnly(_SelectOverviewItem_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_SelectOverviewItem, object> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_SelectOverviewItem, object> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_SelectOverviewItem, object>(
                                 (Callback_AnalyzerRemoteControl_SelectOverviewItem cb, object ret) =>
                                 {
@@ -471,8 +471,8 @@ namespace Pelrivia
                                     }
                                 },
                                 this, _SelectOverviewItem_name, cookie, completedCallback);
-                            _iceI_SelectOverviewItem(iceP_itemHandle, context, synchronous, result);
-                            return result;
+                            _iceI_SelectOverviewItem(iceP_itemHandle, context, synchronous, completed);
+                            return completed;
                         }
 
                         public Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetSelectedOverviewItem> begin_GetSelectedOverviewItem(Ice.OptionalContext context = default(Ice.OptionalContext))
@@ -494,11 +494,11 @@ namespace Pelrivia
                         /// The returned int is the handle of the currently selected item as
                         /// reported by the call.
                         /// </summary>
-                        public int end_GetSelectedOverviewItem(Ice.AsyncResult __result)
+                        public int end_GetSelectedOverviewItem(Ice.AsyncResult asyncResult)
                         {
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _GetSelectedOverviewItem_name);
-                            IceInternal.OutgoingAsyncT<int> __outAsync = (IceInternal.OutgoingAsyncT<int>)__i.OutgoingAsync;
-                            return __outAsync.getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetSelectedOverviewItem_name);
+                            IceInternal.OutgoingAsyncT<int> outAsync = (IceInternal.OutgoingAsyncT<int>)result.OutgoingAsync;
+                            return outAsync.getResult(result.wait());
                         }
 
                         /// <summary>
@@ -508,7 +508,7 @@ namespace Pelrivia
                         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetSelectedOverviewItem> begin_GetSelectedOverviewItem(System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                         {
                             iceCheckAsyncTwowayOnly(_GetSelectedOverviewItem_name);
-                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetSelectedOverviewItem, int> result =
+                            IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetSelectedOverviewItem, int> completed =
                                 new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetSelectedOverviewItem, int>(
                                 (Callback_AnalyzerRemoteControl_GetSelectedOverviewItem cb, int ret) =>
                                 {
@@ -518,8 +518,8 @@ namespace Pelrivia
                                     }
                                 },
                                 this, _GetSelectedOverviewItem_name, cookie, completedCallback);
-                            _iceI_GetSelectedOverviewItem(context, synchronous, result);
-                            return result;
+                            _iceI_GetSelectedOverviewItem(context, synchronous, completed);
+                            return completed;
                         }
 
                         /// <summary>
@@ -549,14 +549,14 @@ namespace Pelrivia
                         /// before the result argument, and it is assigned only if getResult returns
                         /// without throwing.
                         /// </summary>
-                        public void end_GetLogicSignalsState(out int logicSignalsState, Ice.AsyncResult __result)
+                        public void end_GetLogicSignalsState(out int logicSignalsState, Ice.AsyncResult asyncResult)
                         {
                             // The check uses the GetLogicSignalsState name, so results from other
                             // operations that also return an int, such as GetSelectedOverviewItem,
                             // are rejected here.
-                            IceInternal.AsyncResultI __i = IceInternal.AsyncResultI.check(__result, this, _GetLogicSignalsState_name);
-                            IceInternal.OutgoingAsyncT<int> __outAsync = (IceInternal.OutgoingAsyncT<int>)__i.OutgoingAsync;
-                            logicSignalsState = __outAsync.getResult(__i.wait());
+                            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetLogicSignalsState_name);
+                            IceInternal.OutgoingAsyncT<int> outAsync = (IceInternal.OutgoingAsyncT<int>)result.OutgoingAsync;
+                            logicSignalsState = outAsync.getResult(result.wait());
                         }
                     }
                 }

@@ -39,12 +39,12 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             // check confirms that the result was produced by this proxy for this operation. An
             // AsyncResult from a different begin_ call is rejected instead of being cast to the
             // wrong result type on the next line.
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _GetAvailableProtocolLayers_name);
-            IceInternal.OutgoingAsyncT<string[]> resultI = (IceInternal.OutgoingAsyncT<string[]>)def.OutgoingAsync;
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetAvailableProtocolLayers_name);
+            IceInternal.OutgoingAsyncT<string[]> outAsync = (IceInternal.OutgoingAsyncT<string[]>)result.OutgoingAsync;
             // wait() blocks the calling thread until the reply arrives or the call fails. Calling
             // end_ on the Windows Forms UI thread before completion freezes the UI for the whole
             // round trip. getResult rethrows any local or remote exception raised by the call.
-            return resultI.getResult(def.wait());
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetAvailableProtocolLayers> begin_GetAvailableProtocolLayers(global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -89,9 +89,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public string end_GetSelectedProtocolLayer(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _GetSelectedProtocolLayer_name);
-            IceInternal.OutgoingAsyncT<string> resultI = (IceInternal.OutgoingAsyncT<string>)def.OutgoingAsync;
-            return resultI.getResult(def.wait());
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetSelectedProtocolLayer_name);
+            IceInternal.OutgoingAsyncT<string> outAsync = (IceInternal.OutgoingAsyncT<string>)result.OutgoingAsync;
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetSelectedProtocolLayer> begin_GetSelectedProtocolLayer(global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -130,12 +130,12 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public void end_SelectProtocolLayer(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _SelectProtocolLayer_name);
-            IceInternal.OutgoingAsyncT<object> resultI = (IceInternal.OutgoingAsyncT<object>)def.OutgoingAsync;
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _SelectProtocolLayer_name);
+            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // The result is only a placeholder object, but getResult must still be called. It is
             // the step that rethrows a failed call, so a void end_ without it would silently
             // swallow errors.
-            resultI.getResult(def.wait());
+            outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_SelectProtocolLayer> begin_SelectProtocolLayer(string iceP_protocolLayerName, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -171,9 +171,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public string end_GetOverviewQuery(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewQuery_name);
-            IceInternal.OutgoingAsyncT<string> resultI = (IceInternal.OutgoingAsyncT<string>)def.OutgoingAsync;
-            return resultI.getResult(def.wait());
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewQuery_name);
+            IceInternal.OutgoingAsyncT<string> outAsync = (IceInternal.OutgoingAsyncT<string>)result.OutgoingAsync;
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewQuery> begin_GetOverviewQuery(global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -211,11 +211,11 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public void end_SetOverviewQuery(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _SetOverviewQuery_name);
-            IceInternal.OutgoingAsyncT<object> resultI = (IceInternal.OutgoingAsyncT<object>)def.OutgoingAsync;
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _SetOverviewQuery_name);
+            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // As in end_SelectProtocolLayer, getResult is kept only so that a failed
             // SetOverviewQuery surfaces as an exception to the caller.
-            resultI.getResult(def.wait());
+            outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_SetOverviewQuery> begin_SetOverviewQuery(string iceP_query, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -255,9 +255,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public int end_OverviewRootItem(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _OverviewRootItem_name);
-            IceInternal.OutgoingAsyncT<int> resultI = (IceInternal.OutgoingAsyncT<int>)def.OutgoingAsync;
-            return resultI.getResult(def.wait());
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _OverviewRootItem_name);
+            IceInternal.OutgoingAsyncT<int> outAsync = (IceInternal.OutgoingAsyncT<int>)result.OutgoingAsync;
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_OverviewRootItem> begin_OverviewRootItem(global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -296,9 +296,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         public string end_GetOverviewItemDescription(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemDescription_name);
-            IceInternal.OutgoingAsyncT<string> resultI = (IceInternal.OutgoingAsyncT<string>)def.OutgoingAsync;
-            return resultI.getResult(def.wait());
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemDescription_name);
+            IceInternal.OutgoingAsyncT<string> outAsync = (IceInternal.OutgoingAsyncT<string>)result.OutgoingAsync;
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemDescription> begin_GetOverviewItemDescription(int iceP_itemHandle, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -340,9 +340,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public string[] end_GetOverviewItemsDescription(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemsDescription_name);
-            IceInternal.OutgoingAsyncT<string[]> resultI = (IceInternal.OutgoingAsyncT<string[]>)def.OutgoingAsync;
-            return resultI.getResult(def.wait());
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemsDescription_name);
+            IceInternal.OutgoingAsyncT<string[]> outAsync = (IceInternal.OutgoingAsyncT<string[]>)result.OutgoingAsync;
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsDescription> begin_GetOverviewItemsDescription(int[] iceP_itemHandles, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -381,9 +381,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public long end_GetOverviewItemTimeInPicoseconds(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemTimeInPicoseconds_name);
-            IceInternal.OutgoingAsyncT<long> resultI = (IceInternal.OutgoingAsyncT<long>)def.OutgoingAsync;
-            return resultI.getResult(def.wait());
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemTimeInPicoseconds_name);
+            IceInternal.OutgoingAsyncT<long> outAsync = (IceInternal.OutgoingAsyncT<long>)result.OutgoingAsync;
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemTimeInPicoseconds> begin_GetOverviewItemTimeInPicoseconds(int iceP_itemHandle, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -426,9 +426,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public long[] end_GetOverviewItemsTimeInPicoseconds(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemsTimeInPicoseconds_name);
-            IceInternal.OutgoingAsyncT<long[]> resultI = (IceInternal.OutgoingAsyncT<long[]>)def.OutgoingAsync;
-            return resultI.getResult(def.wait());
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemsTimeInPicoseconds_name);
+            IceInternal.OutgoingAsyncT<long[]> outAsync = (IceInternal.OutgoingAsyncT<long[]>)result.OutgoingAsync;
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsTimeInPicoseconds> begin_GetOverviewItemsTimeInPicoseconds(int[] iceP_itemHandles, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -466,9 +466,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public byte[] end_GetOverviewItemData(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemData_name);
-            IceInternal.OutgoingAsyncT<byte[]> resultI = (IceInternal.OutgoingAsyncT<byte[]>)def.OutgoingAsync;
-            return resultI.getResult(def.wait());
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemData_name);
+            IceInternal.OutgoingAsyncT<byte[]> outAsync = (IceInternal.OutgoingAsyncT<byte[]>)result.OutgoingAsync;
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemData> begin_GetOverviewItemData(int iceP_itemHandle, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -513,9 +513,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         /// </summary>
         public byte[][] end_GetOverviewItemsData(global::Ice.AsyncResult asyncResult)
         {
-            IceInternal.AsyncResultI def = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemsData_name);
-            IceInternal.OutgoingAsyncT<byte[][]> resultI = (IceInternal.OutgoingAsyncT<byte[][]>)def.OutgoingAsync;
-            return resultI.getResult(def.wait());
+            IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetOverviewItemsData_name);
+            IceInternal.OutgoingAsyncT<byte[][]> outAsync = (IceInternal.OutgoingAsyncT<byte[][]>)result.OutgoingAsync;
+            return outAsync.getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemsData> begin_GetOverviewItemsData(int[] iceP_itemHandles, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)

@@ -27,7 +27,7 @@ namespace Pelrivia.Platform
                         // The lambda adapts the generic completion to the typed callback. cb is
                         // null when the caller attached no typed handler to the returned result,
                         // so the invoke is guarded.
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetLogicSignalsState, int>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetLogicSignalsState, int>(
                             (Callback_AnalyzerRemoteControl_GetLogicSignalsState cb, int ret) =>
                             {
                                 if (cb != null)
@@ -37,10 +37,10 @@ namespace Pelrivia.Platform
                             },
                             this, _GetLogicSignalsState_name, cookie, completedCallback);
                         // Marshals the arguments and sends the request. Completion is reported
-                        // through result, which is returned to the caller before any reply
+                        // through completed, which goes back to the caller before any reply
                         // arrives.
-                        _iceI_GetLogicSignalsState(iceP_timeInPicoseconds, context, synchronous, result);
-                        return result;
+                        _iceI_GetLogicSignalsState(iceP_timeInPicoseconds, context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -74,11 +74,11 @@ namespace Pelrivia.Platform
                     {
                         // check rejects a result that was started by another proxy or operation,
                         // so results from different calls cannot be mixed up.
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _FindLogicSignalsTransition_name);
-                        var result = (IceInternal.OutgoingAsyncT<AnalyzerRemoteControl_FindLogicSignalsTransitionResult>)r.OutgoingAsync;
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _FindLogicSignalsTransition_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<AnalyzerRemoteControl_FindLogicSignalsTransitionResult>)result.OutgoingAsync;
                         // wait blocks the calling thread. getResult rethrows any failure raised by
                         // the call, so an error surfaces here rather than at begin.
-                        var ret = result.getResult(r.wait());
+                        var ret = outAsync.getResult(result.wait());
                         // Both outputs come from one reply, so they always describe the same found
                         // transition.
                         foundLogicSignalsState = ret.foundLogicSignalsState;
@@ -93,7 +93,7 @@ namespace Pelrivia.Platform
                     {
                         // Two values come back, so only a twoway proxy can be used.
                         iceCheckAsyncTwowayOnly(_FindLogicSignalsTransition_name);
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_FindLogicSignalsTransition, AnalyzerRemoteControl_FindLogicSignalsTransitionResult>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_FindLogicSignalsTransition, AnalyzerRemoteControl_FindLogicSignalsTransitionResult>(
                             (Callback_AnalyzerRemoteControl_FindLogicSignalsTransition cb, AnalyzerRemoteControl_FindLogicSignalsTransitionResult ret) =>
                             {
                                 if (cb != null)
@@ -102,8 +102,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _FindLogicSignalsTransition_name, cookie, completedCallback);
-                        _iceI_FindLogicSignalsTransition(iceP_fromTimeInPicoseconds, iceP_toTimeInPicoseconds, iceP_signalsMask, iceP_transitionType, context, synchronous, result);
-                        return result;
+                        _iceI_FindLogicSignalsTransition(iceP_fromTimeInPicoseconds, iceP_toTimeInPicoseconds, iceP_signalsMask, iceP_transitionType, context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -130,9 +130,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public RunningTask[] end_GetRunningTasks(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _GetRunningTasks_name);
-                        var result = (IceInternal.OutgoingAsyncT<RunningTask[]>)r.OutgoingAsync;
-                        return result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetRunningTasks_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<RunningTask[]>)result.OutgoingAsync;
+                        return outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -142,7 +142,7 @@ namespace Pelrivia.Platform
                     private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetRunningTasks> begin_GetRunningTasks(System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                     {
                         iceCheckAsyncTwowayOnly(_GetRunningTasks_name);
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetRunningTasks, RunningTask[]>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetRunningTasks, RunningTask[]>(
                             (Callback_AnalyzerRemoteControl_GetRunningTasks cb, RunningTask[] ret) =>
                             {
                                 if (cb != null)
@@ -151,8 +151,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _GetRunningTasks_name, cookie, completedCallback);
-                        _iceI_GetRunningTasks(context, synchronous, result);
-                        return result;
+                        _iceI_GetRunningTasks(context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -180,9 +180,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public void end_AbortRunningTask(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _AbortRunningTask_name);
-                        var result = (IceInternal.OutgoingAsyncT<object>)r.OutgoingAsync;
-                        result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _AbortRunningTask_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
+                        outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -192,7 +192,7 @@ namespace Pelrivia.Platform
                     private Ice.AsyncResult<Callback_AnalyzerRemoteControl_AbortRunningTask> begin_AbortRunningTask(string iceP_name, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                     {
                         iceCheckAsyncTwowayOnly(_AbortRunningTask_name);
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_AbortRunningTask, object>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_AbortRunningTask, object>(
                             (Callback_AnalyzerRemoteControl_AbortRunningTask cb, object ret) =>
                             {
                                 if (cb != null)
@@ -201,8 +201,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _AbortRunningTask_name, cookie, completedCallback);
-                        _iceI_AbortRunningTask(iceP_name, context, synchronous, result);
-                        return result;
+                        _iceI_AbortRunningTask(iceP_name, context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -228,9 +228,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public byte[] end_GetSettings(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _GetSettings_name);
-                        var result = (IceInternal.OutgoingAsyncT<byte[]>)r.OutgoingAsync;
-                        return result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _GetSettings_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<byte[]>)result.OutgoingAsync;
+                        return outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -239,7 +239,7 @@ namespace Pelrivia.Platform
                     private Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetSettings> begin_GetSettings(System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                     {
                         iceCheckAsyncTwowayOnly(_GetSettings_name);
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetSettings, byte[]>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetSettings, byte[]>(
                             (Callback_AnalyzerRemoteControl_GetSettings cb, byte[] ret) =>
                             {
                                 if (cb != null)
@@ -248,8 +248,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _GetSettings_name, cookie, completedCallback);
-                        _iceI_GetSettings(context, synchronous, result);
-                        return result;
+                        _iceI_GetSettings(context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -276,9 +276,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public void end_ConfigureSettings(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _ConfigureSettings_name);
-                        var result = (IceInternal.OutgoingAsyncT<object>)r.OutgoingAsync;
-                        result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _ConfigureSettings_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
+                        outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -288,7 +288,7 @@ namespace Pelrivia.Platform
                     private Ice.AsyncResult<Callback_AnalyzerRemoteControl_ConfigureSettings> begin_ConfigureSettings(byte[] iceP_settings, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                     {
                         iceCheckAsyncTwowayOnly(_ConfigureSettings_name);
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_ConfigureSettings, object>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_ConfigureSettings, object>(
                             (Callback_AnalyzerRemoteControl_ConfigureSettings cb, object ret) =>
                             {
                                 if (cb != null)
@@ -297,8 +297,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _ConfigureSettings_name, cookie, completedCallback);
-                        _iceI_ConfigureSettings(iceP_settings, context, synchronous, result);
-                        return result;
+                        _iceI_ConfigureSettings(iceP_settings, context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -324,9 +324,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public void end_CancelUserInteraction(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _CancelUserInteraction_name);
-                        var result = (IceInternal.OutgoingAsyncT<object>)r.OutgoingAsync;
-                        result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _CancelUserInteraction_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
+                        outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -336,7 +336,7 @@ namespace Pelrivia.Platform
                     private Ice.AsyncResult<Callback_AnalyzerRemoteControl_CancelUserInteraction> begin_CancelUserInteraction(System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                     {
                         iceCheckAsyncTwowayOnly(_CancelUserInteraction_name);
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_CancelUserInteraction, object>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_CancelUserInteraction, object>(
                             (Callback_AnalyzerRemoteControl_CancelUserInteraction cb, object ret) =>
                             {
                                 if (cb != null)
@@ -345,8 +345,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _CancelUserInteraction_name, cookie, completedCallback);
-                        _iceI_CancelUserInteraction(context, synchronous, result);
-                        return result;
+                        _iceI_CancelUserInteraction(context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -372,9 +372,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public void end_InsertComment(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _InsertComment_name);
-                        var result = (IceInternal.OutgoingAsyncT<object>)r.OutgoingAsync;
-                        result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _InsertComment_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
+                        outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -384,7 +384,7 @@ namespace Pelrivia.Platform
                     private Ice.AsyncResult<Callback_AnalyzerRemoteControl_InsertComment> begin_InsertComment(string iceP_comment, string iceP_overviewName, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                     {
                         iceCheckAsyncTwowayOnly(_InsertComment_name);
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_InsertComment, object>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_InsertComment, object>(
                             (Callback_AnalyzerRemoteControl_InsertComment cb, object ret) =>
                             {
                                 if (cb != null)
@@ -393,8 +393,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _InsertComment_name, cookie, completedCallback);
-                        _iceI_InsertComment(iceP_comment, iceP_overviewName, context, synchronous, result);
-                        return result;
+                        _iceI_InsertComment(iceP_comment, iceP_overviewName, context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -421,9 +421,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public void end_AddThreadNetworkMasterKey(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _AddThreadNetworkMasterKey_name);
-                        var result = (IceInternal.OutgoingAsyncT<object>)r.OutgoingAsync;
-                        result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _AddThreadNetworkMasterKey_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
+                        outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -434,7 +434,7 @@ namespace Pelrivia.Platform
                     {
                         // cb is null when no typed handler was attached to the result, so the
                         // invoke is guarded.
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_WpanAnalyzerRemoteControl_AddThreadNetworkMasterKey, object>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_WpanAnalyzerRemoteControl_AddThreadNetworkMasterKey, object>(
                             (Callback_WpanAnalyzerRemoteControl_AddThreadNetworkMasterKey cb, object ret) =>
                             {
                                 if (cb != null)
@@ -443,8 +443,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _AddThreadNetworkMasterKey_name, cookie, completedCallback);
-                        _iceI_AddThreadNetworkMasterKey(iceP_panId, iceP_key128, iceP_sequenceCounter, context, synchronous, result);
-                        return result;
+                        _iceI_AddThreadNetworkMasterKey(iceP_panId, iceP_key128, iceP_sequenceCounter, context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -471,9 +471,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public void end_RemoveThreadNetworkAllMasterKeys(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _RemoveThreadNetworkAllMasterKeys_name);
-                        var result = (IceInternal.OutgoingAsyncT<object>)r.OutgoingAsync;
-                        result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _RemoveThreadNetworkAllMasterKeys_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
+                        outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -481,7 +481,7 @@ namespace Pelrivia.Platform
                     /// </summary>
                     private Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkAllMasterKeys> begin_RemoveThreadNetworkAllMasterKeys(System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                     {
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkAllMasterKeys, object>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkAllMasterKeys, object>(
                             (Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkAllMasterKeys cb, object ret) =>
                             {
                                 if (cb != null)
@@ -490,8 +490,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _RemoveThreadNetworkAllMasterKeys_name, cookie, completedCallback);
-                        _iceI_RemoveThreadNetworkAllMasterKeys(context, synchronous, result);
-                        return result;
+                        _iceI_RemoveThreadNetworkAllMasterKeys(context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -517,9 +517,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public void end_RemoveThreadNetworkMasterKeys(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _RemoveThreadNetworkMasterKeys_name);
-                        var result = (IceInternal.OutgoingAsyncT<object>)r.OutgoingAsync;
-                        result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _RemoveThreadNetworkMasterKeys_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
+                        outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -527,7 +527,7 @@ namespace Pelrivia.Platform
                     /// </summary>
                     private Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKeys> begin_RemoveThreadNetworkMasterKeys(int iceP_panId, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                     {
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKeys, object>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKeys, object>(
                             (Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKeys cb, object ret) =>
                             {
                                 if (cb != null)
@@ -536,8 +536,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _RemoveThreadNetworkMasterKeys_name, cookie, completedCallback);
-                        _iceI_RemoveThreadNetworkMasterKeys(iceP_panId, context, synchronous, result);
-                        return result;
+                        _iceI_RemoveThreadNetworkMasterKeys(iceP_panId, context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -563,9 +563,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public void end_RemoveThreadNetworkMasterKey(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _RemoveThreadNetworkMasterKey_name);
-                        var result = (IceInternal.OutgoingAsyncT<object>)r.OutgoingAsync;
-                        result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _RemoveThreadNetworkMasterKey_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
+                        outAsync.getResult(result.wait());
                     }
 
                     /// <summary>
@@ -574,7 +574,7 @@ namespace Pelrivia.Platform
                     /// </summary>
                     private Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKey> begin_RemoveThreadNetworkMasterKey(int iceP_panId, byte[] iceP_key128, System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
                     {
-                        var result = new IceInternal.OperationAsyncResultCompletionCallback<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKey, object>(
+                        var completed = new IceInternal.OperationAsyncResultCompletionCallback<Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKey, object>(
                             (Callback_WpanAnalyzerRemoteControl_RemoveThreadNetworkMasterKey cb, object ret) =>
                             {
                                 if (cb != null)
@@ -583,8 +583,8 @@ namespace Pelrivia.Platform
                                 }
                             },
                             this, _RemoveThreadNetworkMasterKey_name, cookie, completedCallback);
-                        _iceI_RemoveThreadNetworkMasterKey(iceP_panId, iceP_key128, context, synchronous, result);
-                        return result;
+                        _iceI_RemoveThreadNetworkMasterKey(iceP_panId, iceP_key128, context, synchronous, completed);
+                        return completed;
                     }
 
                     /// <summary>
@@ -611,9 +611,9 @@ namespace Pelrivia.Platform
                     /// </summary>
                     public void end_AddZigbeeApsKey(Ice.AsyncResult asyncResult)
                     {
-                        IceInternal.AsyncResultI r = IceInternal.AsyncResultI.check(asyncResult, this, _AddZigbeeApsKey_name);
-                        var result = (IceInternal.OutgoingAsyncT<object>)r.OutgoingAsync;
-                        result.getResult(r.wait());
+                        IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _AddZigbeeApsKey_name);
+                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
+                        outAsync.getResult(result.wait());
                     }
                 }
             }
