@@ -118,10 +118,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_ExitApp(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _ExitApp_name);
-            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // The value is discarded, but getResult still has to run. Without it, a failed ExitApp
             // would go unnoticed by the caller.
-            outAsync.getResult(result.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_ExitApp> begin_ExitApp(global::System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -189,10 +188,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_SelectDataSource(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _SelectDataSource_name);
-            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // SelectDataSource returns nothing, but the end_ call is still where a failed
             // selection throws.
-            outAsync.getResult(result.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_SelectDataSource> begin_SelectDataSource(string iceP_dataSourceUniqueId, global::System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -321,10 +319,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_StartRecording(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _StartRecording_name);
-            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // end_StartRecording returning normally means only that the request completed without
             // error.
-            outAsync.getResult(result.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_StartRecording> begin_StartRecording(global::System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -358,9 +355,8 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_StopRecordingAndSaveTraceFile(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _StopRecordingAndSaveTraceFile_name);
-            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // A failure to stop or save is reported only here, when getResult rethrows it.
-            outAsync.getResult(result.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_StopRecordingAndSaveTraceFile> begin_StopRecordingAndSaveTraceFile(string iceP_filename, bool iceP_overwrite, global::System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -390,10 +386,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_AbortRecordingAndDiscardTraceFile(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _AbortRecordingAndDiscardTraceFile_name);
-            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // As with the other void operations, this call exists to surface errors from
             // AbortRecordingAndDiscardTraceFile.
-            outAsync.getResult(result.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_AbortRecordingAndDiscardTraceFile> begin_AbortRecordingAndDiscardTraceFile(global::System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -462,10 +457,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_ConfigureRecordingOptions(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _ConfigureRecordingOptions_name);
-            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // A rejected configuration shows up as an exception thrown here, not as a return
             // value.
-            outAsync.getResult(result.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_ConfigureRecordingOptions> begin_ConfigureRecordingOptions(string iceP_options, global::System.Collections.Generic.Dictionary<string, string> context, Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -499,10 +493,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_InsertMessage(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _InsertMessage_name);
-            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // InsertMessage has no result, but calling end_InsertMessage is still the only place
             // its failures are raised to the caller.
-            outAsync.getResult(result.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
         }
     }
 

@@ -131,11 +131,10 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_SelectProtocolLayer(global::Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _SelectProtocolLayer_name);
-            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // The result is only a placeholder object, but getResult must still be called. It is
             // the step that rethrows a failed call, so a void end_ without it would silently
             // swallow errors.
-            outAsync.getResult(result.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_SelectProtocolLayer> begin_SelectProtocolLayer(string iceP_protocolLayerName, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
@@ -212,10 +211,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_SetOverviewQuery(global::Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _SetOverviewQuery_name);
-            IceInternal.OutgoingAsyncT<object> outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
             // As in end_SelectProtocolLayer, getResult is kept only so that a failed
             // SetOverviewQuery surfaces as an exception to the caller.
-            outAsync.getResult(result.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
         }
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_SetOverviewQuery> begin_SetOverviewQuery(string iceP_query, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)

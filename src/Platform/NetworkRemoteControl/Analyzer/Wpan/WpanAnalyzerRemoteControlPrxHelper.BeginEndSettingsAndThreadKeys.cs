@@ -181,8 +181,7 @@ namespace Pelrivia.Platform
                     public void end_AbortRunningTask(Ice.AsyncResult asyncResult)
                     {
                         IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _AbortRunningTask_name);
-                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
-                        outAsync.getResult(result.wait());
+                        ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                     }
 
                     /// <summary>
@@ -277,8 +276,7 @@ namespace Pelrivia.Platform
                     public void end_ConfigureSettings(Ice.AsyncResult asyncResult)
                     {
                         IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _ConfigureSettings_name);
-                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
-                        outAsync.getResult(result.wait());
+                        ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                     }
 
                     /// <summary>
@@ -325,8 +323,7 @@ namespace Pelrivia.Platform
                     public void end_CancelUserInteraction(Ice.AsyncResult asyncResult)
                     {
                         IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _CancelUserInteraction_name);
-                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
-                        outAsync.getResult(result.wait());
+                        ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                     }
 
                     /// <summary>
@@ -373,8 +370,7 @@ namespace Pelrivia.Platform
                     public void end_InsertComment(Ice.AsyncResult asyncResult)
                     {
                         IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _InsertComment_name);
-                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
-                        outAsync.getResult(result.wait());
+                        ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                     }
 
                     /// <summary>
@@ -422,8 +418,7 @@ namespace Pelrivia.Platform
                     public void end_AddThreadNetworkMasterKey(Ice.AsyncResult asyncResult)
                     {
                         IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _AddThreadNetworkMasterKey_name);
-                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
-                        outAsync.getResult(result.wait());
+                        ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                     }
 
                     /// <summary>
@@ -472,8 +467,7 @@ namespace Pelrivia.Platform
                     public void end_RemoveThreadNetworkAllMasterKeys(Ice.AsyncResult asyncResult)
                     {
                         IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _RemoveThreadNetworkAllMasterKeys_name);
-                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
-                        outAsync.getResult(result.wait());
+                        ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                     }
 
                     /// <summary>
@@ -518,8 +512,7 @@ namespace Pelrivia.Platform
                     public void end_RemoveThreadNetworkMasterKeys(Ice.AsyncResult asyncResult)
                     {
                         IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _RemoveThreadNetworkMasterKeys_name);
-                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
-                        outAsync.getResult(result.wait());
+                        ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                     }
 
                     /// <summary>
@@ -564,8 +557,7 @@ namespace Pelrivia.Platform
                     public void end_RemoveThreadNetworkMasterKey(Ice.AsyncResult asyncResult)
                     {
                         IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _RemoveThreadNetworkMasterKey_name);
-                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
-                        outAsync.getResult(result.wait());
+                        ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                     }
 
                     /// <summary>
@@ -612,8 +604,7 @@ namespace Pelrivia.Platform
                     public void end_AddZigbeeApsKey(Ice.AsyncResult asyncResult)
                     {
                         IceInternal.AsyncResultI result = IceInternal.AsyncResultI.check(asyncResult, this, _AddZigbeeApsKey_name);
-                        var outAsync = (IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync;
-                        outAsync.getResult(result.wait());
+                        ((IceInternal.OutgoingAsyncT<object>)result.OutgoingAsync).getResult(result.wait());
                     }
                 }
             }

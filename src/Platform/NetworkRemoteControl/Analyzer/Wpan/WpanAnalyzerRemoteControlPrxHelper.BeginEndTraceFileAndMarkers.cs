@@ -123,10 +123,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
             IceInternal.AsyncResultI result__ = IceInternal.AsyncResultI.check(asyncResult, this, _StartLoading_name);
             // Void operations are tracked with object as the result type. This cast must stay
             // object to match the request.
-            var outgoing__ = (IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync;
             // getResult is called only for its side effect: it rethrows a failed invocation.
             // Skipping end_ for a void operation means a failed request goes unnoticed.
-            outgoing__.getResult(result__.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync).getResult(result__.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_StartLoading> begin_StartLoading(string iceP_filename, Dictionary<string, string> context,
@@ -201,8 +200,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_CloseTraceFile(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result__ = IceInternal.AsyncResultI.check(asyncResult, this, _CloseTraceFile_name);
-            var outgoing__ = (IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync;
-            outgoing__.getResult(result__.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync).getResult(result__.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_CloseTraceFile> begin_CloseTraceFile(Dictionary<string, string> context,
@@ -274,8 +272,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_SaveChanges(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result__ = IceInternal.AsyncResultI.check(asyncResult, this, _SaveChanges_name);
-            var outgoing__ = (IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync;
-            outgoing__.getResult(result__.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync).getResult(result__.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_SaveChanges> begin_SaveChanges(Dictionary<string, string> context,
@@ -311,8 +308,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_AddMarkerOnSelectedOverviewItem(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result__ = IceInternal.AsyncResultI.check(asyncResult, this, _AddMarkerOnSelectedOverviewItem_name);
-            var outgoing__ = (IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync;
-            outgoing__.getResult(result__.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync).getResult(result__.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_AddMarkerOnSelectedOverviewItem> begin_AddMarkerOnSelectedOverviewItem(global::Pelrivia.Platform.NetworkRemoteControl.Analyzer.AddMarker iceP_marker, Dictionary<string, string> context,
@@ -350,8 +346,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_AddMarkerAtTime(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result__ = IceInternal.AsyncResultI.check(asyncResult, this, _AddMarkerAtTime_name);
-            var outgoing__ = (IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync;
-            outgoing__.getResult(result__.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync).getResult(result__.wait());
         }
 
         /// <summary>
@@ -432,8 +427,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_Export(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result__ = IceInternal.AsyncResultI.check(asyncResult, this, _Export_name);
-            var outgoing__ = (IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync;
-            outgoing__.getResult(result__.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync).getResult(result__.wait());
         }
 
         /// <summary>
@@ -550,8 +544,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
         public void end_SelectOverview(Ice.AsyncResult asyncResult)
         {
             IceInternal.AsyncResultI result__ = IceInternal.AsyncResultI.check(asyncResult, this, _SelectOverview_name);
-            var outgoing__ = (IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync;
-            outgoing__.getResult(result__.wait());
+            ((IceInternal.OutgoingAsyncT<object>)result__.OutgoingAsync).getResult(result__.wait());
         }
 
         private Ice.AsyncResult<Callback_AnalyzerRemoteControl_SelectOverview> begin_SelectOverview(string iceP_overviewName, Dictionary<string, string> context,
