@@ -1,6 +1,5 @@
 namespace Pelrivia.Platform.NetworkRemoteControl.Plugins
 {
-    using Analyzer;
     using Analyzer.Bluetooth;
     using Analyzer.Ethernet;
     using Analyzer.Wpan;

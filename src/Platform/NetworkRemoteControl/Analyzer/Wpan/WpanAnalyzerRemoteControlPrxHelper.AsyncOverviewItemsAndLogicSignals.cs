@@ -48,7 +48,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -115,7 +114,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -161,7 +159,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -207,7 +204,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -256,7 +252,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -305,7 +300,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -369,7 +363,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -438,7 +431,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -517,7 +509,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -613,7 +604,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -654,7 +644,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 });
             }
 
@@ -710,7 +699,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 });
             }
 
@@ -761,7 +749,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -782,13 +769,13 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             /// Then the mask is as follow.
             ///   <c>enable</c> <c>data</c> <c>clk</c>
             ///     0        1     0
-            //
+            ///
             /// The bit mask would then be : 0b010.
             /// </summary>
             /// <param name="timeInPicoseconds">A start time for which to get the state of the logic signals, expressed in picosecond</param>
-            //
+            ///
             /// <returns>Returns the value of the state of the logic signals in a bit mask</returns>
-            //
+            ///
             /// <exception cref="OperationFailed"></exception>
             public System.Threading.Tasks.Task<int> GetLogicSignalsStateAsync(long timeInPicoseconds, Ice.OptionalContext context = default, System.IProgress<bool> progress = null,
                                                                               System.Threading.CancellationToken cancel = default)
@@ -809,13 +796,13 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             ///
             ///   <c>enable</c> <c>data</c> <c>clk</c>
             ///     0        1     0
-            //
+            ///
             /// The bit mask would then be : 0b010.
             /// </summary>
             /// <param name="iceP_timeInPicoseconds">A start time for which to get the state of the logic signals, expressed in picosecond</param>
-            //
+            ///
             /// <returns>Returns the value of the state of the logic signals in a bit mask</returns>
-            //
+            ///
             /// <exception cref="OperationFailed"></exception>
             private System.Threading.Tasks.Task<int>
             _iceI_GetLogicSignalsStateAsync(long iceP_timeInPicoseconds, Ice.OptionalContext context, System.IProgress<bool> progress, System.Threading.CancellationToken cancel,
@@ -840,13 +827,13 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             ///
             ///   <c>enable</c> <c>data</c> <c>clk</c>
             ///     0        1     0
-            //
+            ///
             /// The bit mask would then be : 0b010.
             /// </summary>
             /// <param name="timeInPicoseconds">A start time for which to get the state of the logic signals, expressed in picosecond</param>
-            //
+            ///
             /// <returns>Returns the value of the state of the logic signals in a bit mask</returns>
-            //
+            ///
             /// <exception cref="OperationFailed"></exception>
             private void _iceI_GetLogicSignalsState(long iceP_timeInPicoseconds, Dictionary context, bool synchronous, IceInternal.OutgoingAsyncCompletionCallback completed)
             {
@@ -869,7 +856,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
                                     catch(Ice.UserException)
                                     {
                                     }
-                                    ;
                                 },
                                 istr =>
                                 {
@@ -896,9 +882,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             /// Note that mask magnitude is instrument dependent. So for the trigger condition to be valid the bit mask should only represent
             /// supported signals for the instrument.</param>
             /// <param name="transitionType">The expected transition type</param>
-            //
+            ///
             /// <returns>Returns both the value of the state of the logic bus, after the transition and also the relative transition time found for the given expression</returns>
-            //
+            ///
             /// <exception cref="OperationFailed"></exception>
             public System.Threading.Tasks.Task<AnalyzerRemoteControl_FindLogicSignalsTransitionResult> FindLogicSignalsTransitionAsync(long fromTimeInPicoseconds, long toTimeInPicoseconds,
                                                                                                                                          int signalsMask, LogicSignalTransitionType transitionType,
@@ -927,9 +913,9 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer
             /// Note that mask magnitude is instrument dependent. So for the trigger condition to be valid the bit mask should only represent
             /// supported signals for the instrument.</param>
             /// <param name="iceP_transitionType">The expected transition type</param>
-            //
+            ///
             /// <returns>Returns both the value of the state of the logic bus, after the transition and also the relative transition time found for the given expression</returns>
-            //
+            ///
             /// <exception cref="OperationFailed"></exception>
             private System.Threading.Tasks.Task<AnalyzerRemoteControl_FindLogicSignalsTransitionResult>
             _iceI_FindLogicSignalsTransitionAsync(long iceP_fromTimeInPicoseconds, long iceP_toTimeInPicoseconds, int iceP_signalsMask, LogicSignalTransitionType iceP_transitionType,

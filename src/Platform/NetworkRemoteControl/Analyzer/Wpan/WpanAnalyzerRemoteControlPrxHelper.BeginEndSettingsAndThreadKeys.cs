@@ -8,10 +8,6 @@ namespace Pelrivia.Platform
         {
             namespace Wpan
             {
-                using System;
-                using System.Collections.Generic;
-                using Ice;
-
                 public sealed partial class WpanAnalyzerRemoteControlPrxHelper : Ice.ObjectPrxHelperBase, WpanAnalyzerRemoteControlPrx
                 {
                     /// <summary>
