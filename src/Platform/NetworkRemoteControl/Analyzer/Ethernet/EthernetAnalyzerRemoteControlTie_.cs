@@ -85,10 +85,6 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Ethernet
             return _ice_delegate.Equals(((EthernetAnalyzerRemoteControlTie_)rhs)._ice_delegate);
         }
 
-        /// <summary>
-        /// The Ethernet-specific operations call the delegate directly through its declared
-        /// Ethernet interface.
-        /// </summary>
         public override void AddWifiKeyByApSsid(string apSsid, string key, Ice.Current current = null)
         {
             _ice_delegate.AddWifiKeyByApSsid(apSsid, key, current);

@@ -10,11 +10,6 @@ namespace Pelrivia
                 {
                     public sealed partial class WpanAnalyzerRemoteControlPrxHelper : Ice.ObjectPrxHelperBase, WpanAnalyzerRemoteControlPrx
                     {
-                        /// <summary>
-                        /// This part of the helper holds begin_ and end_ pairs. Each operation has
-                        /// three public begin_ overloads that all reach one private begin_, plus
-                        /// one end_ that blocks for and unpacks the typed result.
-                        /// </summary>
                         public string end_GetOverviewItemXmlReport(Ice.AsyncResult asyncResult)
                         {
                             // check ties the result to this proxy and to this operation's name. A
@@ -544,8 +539,8 @@ namespace Pelrivia
                         }
 
                         /// <summary>
-                        /// This end_ method is the only one shown that delivers its value through
-                        /// an out parameter instead of a return value. The out parameter comes
+                        /// This end_ method delivers its value through an out parameter
+                        /// instead of a return value. The out parameter comes
                         /// before the result argument, and it is assigned only if getResult returns
                         /// without throwing.
                         /// </summary>

@@ -1,7 +1,5 @@
 namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 {
-    using System;
-
     public sealed partial class WpanAnalyzerRemoteControlPrxHelper : Ice.ObjectPrxHelperBase, WpanAnalyzerRemoteControlPrx
     {
         /// <summary>
@@ -471,17 +469,14 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan
 
         private global::Ice.AsyncResult<Callback_AnalyzerRemoteControl_GetOverviewItemData> begin_GetOverviewItemData(int iceP_itemHandle, global::System.Collections.Generic.Dictionary<string, string> context, global::Ice.AsyncCallback completedCallback, object cookie, bool synchronous)
         {
-            // This literal must stay equal to _GetOverviewItemData_name. end_GetOverviewItemData
-            // passes that field to AsyncResultI.check, which rejects a result whose recorded
-            // operation name differs.
-            base.iceCheckAsyncTwowayOnly("GetOverviewItemData");
+            base.iceCheckAsyncTwowayOnly(_GetOverviewItemData_name);
             IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemData, byte[]> operationAsyncResultCompletionCallback = new IceInternal.OperationAsyncResultCompletionCallback<Callback_AnalyzerRemoteControl_GetOverviewItemData, byte[]>((Callback_AnalyzerRemoteControl_GetOverviewItemData cb, byte[] ret) =>
             {
                 if (cb != null)
                 {
                     cb(ret);
                 }
-            }, this, "GetOverviewItemData", cookie, completedCallback);
+            }, this, _GetOverviewItemData_name, cookie, completedCallback);
             _iceI_GetOverviewItemData(iceP_itemHandle, context, synchronous, operationAsyncResultCompletionCallback);
             return operationAsyncResultCompletionCallback;
         }

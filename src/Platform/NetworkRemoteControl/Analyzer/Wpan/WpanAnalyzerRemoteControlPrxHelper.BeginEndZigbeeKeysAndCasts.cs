@@ -31,7 +31,7 @@ namespace Pelrivia.Platform.NetworkRemoteControl.Analyzer.Wpan {
         }
 
         /// <summary>
-        /// Both context and callback are null here; the caller collects the outcome by passing the
+        /// Both callback and cookie are null here; the caller collects the outcome by passing the
         /// returned result to end_RemoveZigbeeApsAllKeys.
         /// </summary>
         public Ice.AsyncResult<Callback_WpanAnalyzerRemoteControl_RemoveZigbeeApsAllKeys> begin_RemoveZigbeeApsAllKeys(Ice.OptionalContext context = default)
